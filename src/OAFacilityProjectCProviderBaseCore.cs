@@ -1,0 +1,454 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Collections;
+
+using OA.Layout.Entities;
+using OA.Layout.Entities.Validation;
+using OA.Layout.Data;
+using OA.Layout.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+#endregion
+
+namespace OA.Layout.Data.Bases
+{				
+	///<summary>
+	/// This class is the base class for any <see cref="OAFacilityProjectCProviderBase"/> implementation.
+	/// </summary>
+	public abstract class OAFacilityProjectCProviderBaseCore : EntityProviderBase<OA.Layout.Entities.OAFacilityProjectC, OA.Layout.Entities.OAFacilityProjectCKey>
+	{		
+		#region Abstract Methods
+
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="id">. Primary Key.</param>
+		/// <returns>Returns true if operation is successful.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, System.Int32 id);
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="applyID"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public abstract TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(TransactionManager transactionManager, System.Nullable<System.Int32> applyID, int start, int pageLength, out int count);
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public abstract OA.Layout.Entities.OAFacilityProjectC GetByID(TransactionManager transactionManager, System.Int32 id, int start, int pageLength, out int count);
+		
+
+		#endregion Abstract Methods
+
+		#region Get By Index Functions
+		
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true if operation is successful.</returns>
+		public override bool Delete(TransactionManager transactionManager, OA.Layout.Entities.OAFacilityProjectCKey key)
+		{
+			// Routes the key overload to the abstract ID overload, so a concrete provider only has
+			// to implement deletion by ID.
+			return Delete(transactionManager, key.ID);
+		}
+		
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="id">. Primary Key.</param>
+		/// <returns>Returns true if operation is successful.</returns>
+		public bool Delete(System.Int32 id)
+		{
+			// A null transaction manager means the delete runs outside any caller transaction.
+			return Delete(null, id);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(System.Nullable<System.Int32> applyID)
+		{
+			// Overloads without paging read from row 0 with int.MaxValue as the page length, so
+			// every matching row comes back. The count is set here only to satisfy the out
+			// parameter, and its value is discarded.
+			int count = -1;
+			// A null applyID is passed through unchanged. How null is matched is up to the
+			// abstract implementation.
+			return GetByApplyID(null,applyID, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(TransactionManager transactionManager, System.Nullable<System.Int32> applyID)
+		{
+			int count = -1;
+			return GetByApplyID(transactionManager, applyID, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(TransactionManager transactionManager, System.Nullable<System.Int32> applyID, int start, int pageLength)
+		{
+			int count = -1;
+			return GetByApplyID(transactionManager, applyID, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(System.Nullable<System.Int32> applyID, int start, int pageLength)
+		{
+			int count =  -1;
+			return GetByApplyID(null, applyID, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the ApplyID index field.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>An <see cref="TList{OAFacilityProjectC}"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.TList<OA.Layout.Entities.OAFacilityProjectC> GetByApplyID(System.Nullable<System.Int32> applyID, int start, int pageLength, out int count)
+		{
+			// This overload keeps the total count for the caller, which the other convenience
+			// overloads throw away.
+			return GetByApplyID(null, applyID, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/>.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		public override OA.Layout.Entities.OAFacilityProjectC Get(TransactionManager transactionManager, OA.Layout.Entities.OAFacilityProjectCKey key, int start, int pageLength)
+		{
+			// Primary-key lookup for the generic base. The start and pageLength values are passed
+			// on to GetByID unchanged.
+			return GetByID(transactionManager, key.ID, start, pageLength);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="id">. Primary Key.</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.OAFacilityProjectC GetByID(System.Int32 id)
+		{
+			int count = -1;
+			// Paging arguments mean little for a single-row primary-key lookup, so the widest
+			// range is passed.
+			return GetByID(null,id, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.OAFacilityProjectC GetByID(System.Int32 id, int start, int pageLength)
+		{
+			int count =  -1;
+			return GetByID(null, id, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="id">. Primary Key.</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.OAFacilityProjectC GetByID(TransactionManager transactionManager, System.Int32 id)
+		{
+			int count = -1;
+			return GetByID(transactionManager, id, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.OAFacilityProjectC GetByID(TransactionManager transactionManager, System.Int32 id, int start, int pageLength)
+		{
+			int count = -1;
+			return GetByID(transactionManager, id, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the primary key PK_OA_FacilityProject_C index.
+		///		Table "OA_FacilityProject_C" primary key field ID Description: 设施C条件变更申请ID
+		/// </summary>
+		/// <param name="id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>An <see cref="OAFacilityProjectC"/> class that is the current instance.</returns>
+		public OA.Layout.Entities.OAFacilityProjectC GetByID(System.Int32 id, int start, int pageLength, out int count)
+		{
+			return GetByID(null, id, start, pageLength, out count);
+		}
+		
+		#endregion
+		
+		#region Fill Methods
+		
+		/// <summary>
+		/// Fill a TList&lt;OAFacilityProjectC&gt; From a DataReader
+		/// </summary>
+		/// <param name="reader">Datasource Reader to read from</param>
+		/// <param name="rows">TList&lt;OAFacilityProjectC&gt; to fill data into</param>
+		/// <param name="start">Row number at which to start reading</param>
+		/// <param name="pageLength">Number of rows to return</param>
+		/// <returns>Returns the filled rows</returns>
+		public static TList<OA.Layout.Entities.OAFacilityProjectC> Fill(IDataReader reader, TList<OA.Layout.Entities.OAFacilityProjectC> rows, int start, int pageLength)
+		{
+			// advance to the starting row
+			for (int i = 0; i < start; i++)
+			{
+				// Skips start rows by reading past them. If the reader runs out first, the list is
+				// returned with nothing added. For example, start 20 over 15 rows adds no rows.
+				if (!reader.Read())
+					return rows; // not enough rows, just return
+			}
+			
+			// Adds at most pageLength rows after the skipped ones. For example, start 20 with
+			// pageLength 10 over 25 rows adds rows 21 to 25.
+			for (int i = 0; i < pageLength; i++)
+			{
+				if (!reader.Read())
+					break; // we are done
+				// The key stays null when the entity factory is off, and that null is what gets
+				// written to EntityTrackingKey below.
+				string key = null;
+				OA.Layout.Entities.OAFacilityProjectC c = null;
+				if (DataRepository.Provider.UseEntityFactory)
+				{
+					// The tracking key is the type name followed by the ID. A DBNull ID yields the
+					// suffix 0, so every null-ID row shares one key.
+					key = "OAFacilityProjectC" + ((reader.IsDBNull(reader.GetOrdinal("ID"))) ? 0 : (System.Int32)reader["ID"]).ToString();
+					// Returns the instance already tracked under this key if there is one, so the
+					// same row read twice maps to one object.
+					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OAFacilityProjectC>(
+					key.ToString(), // EntityTrackingKey
+					"OAFacilityProjectC",
+					DataRepository.Provider.EntityCreationalFactoryType,
+					DataRepository.Provider.EnableEntityTracking);
+				}
+				else
+				{
+					c = new OA.Layout.Entities.OAFacilityProjectC();
+				}
+
+				// An entity that is tracked and not in the Added state already holds loaded
+				// values, and it is added without being overwritten. Only new or untracked
+				// instances are populated from the row.
+				if (!DataRepository.Provider.EnableEntityTracking ||
+					c.EntityState == EntityState.Added
+					)
+				{
+					// Property setters would otherwise raise change events while the entity is
+					// being populated from the row.
+					c.SuppressEntityEvents = true;
+					// The ID is cast with no DBNull check, so a null ID column throws here even
+					// though the key line above tolerates it.
+					c.ID = (System.Int32)reader["ID"];
+					c.ApplyID = (reader.IsDBNull(reader.GetOrdinal("ApplyID"))) ? null : (System.Nullable<System.Int32>)reader["ApplyID"];
+					c.Name = (reader.IsDBNull(reader.GetOrdinal("Name"))) ? null : (System.String)reader["Name"];
+					c.Remark = (reader.IsDBNull(reader.GetOrdinal("Remark"))) ? null : (System.String)reader["Remark"];
+					c.EntityTrackingKey = key;
+					// Marks the freshly read values as unchanged, so a later save does not treat
+					// them as edits.
+					c.AcceptChanges();
+					c.SuppressEntityEvents = false;
+				}
+				// Rows are added whether or not they were populated above, so tracked entities
+				// appear in the result with their existing values.
+				rows.Add(c);
+			}
+
+			return rows;
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object from the <see cref="IDataReader"/>.
+		/// </summary>
+		/// <param name="reader">The <see cref="IDataReader"/> to read from.</param>
+		/// <param name="entity">The <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, OA.Layout.Entities.OAFacilityProjectC entity)
+		{
+			// An empty reader leaves the entity untouched, without raising an error.
+			if (!reader.Read())
+				return;
+			
+			entity.ID = (System.Int32)reader["ID"];
+			entity.ApplyID = (reader.IsDBNull(reader.GetOrdinal("ApplyID"))) ? null : (System.Nullable<System.Int32>)reader["ApplyID"];
+			entity.Name = (reader.IsDBNull(reader.GetOrdinal("Name"))) ? null : (System.String)reader["Name"];
+			entity.Remark = (reader.IsDBNull(reader.GetOrdinal("Remark"))) ? null : (System.String)reader["Remark"];
+			// Resets the change state so the refreshed values count as the saved baseline.
+			entity.AcceptChanges();
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object from the DataSet.
+		/// </summary>
+		/// <param name="dataSet">The <see cref="DataSet"/> to read from.</param>
+		/// <param name="entity">The <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object.</param>
+		public static void RefreshEntity(DataSet dataSet, OA.Layout.Entities.OAFacilityProjectC entity)
+		{
+			// Reads only the first row of the first table. An empty table throws instead of
+			// returning.
+			DataRow dataRow = dataSet.Tables[0].Rows[0];
+			
+			entity.ID = (System.Int32)dataRow["ID"];
+			entity.ApplyID = (Convert.IsDBNull(dataRow["ApplyID"])) ? null : (System.Nullable<System.Int32>)dataRow["ApplyID"];
+			entity.Name = (Convert.IsDBNull(dataRow["Name"])) ? null : (System.String)dataRow["Name"];
+			entity.Remark = (Convert.IsDBNull(dataRow["Remark"])) ? null : (System.String)dataRow["Remark"];
+			entity.AcceptChanges();
+		}		
+		#endregion
+		
+		#region DeepLoad Methods
+		
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// Use this method with caution as it is possible to DeepLoad with Recursion and traverse an entire object graph.
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
+		/// <param name="entity">The <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object to load.</param>
+		/// <param name="deep">Boolean. True if we want to load the children of the entity.</param>
+		/// <param name="deepLoadType">Type of DeepLoad Load.</param>
+		/// <param name="childTypes">
+		/// <see cref="OA.Layout.Entities.OAFacilityProjectC"/> Type Array To Include or Exclude from Load
+		/// </param>		
+		/// <param name="innerList">A hashtable of child types that do not need to be loaded</param>
+		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OAFacilityProjectC entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, Layout.Data.ChildEntityTypesList innerList)
+		{
+			// A null entity is ignored.
+			if (entity == null)
+				return;
+				
+			#region ApplyIDSource	- Exhaustive
+			
+			// RelationshipType.Association
+			if (CanDeepLoad(entity, "OAFacilityProject", "ApplyIDSource", deepLoadType, innerList) && entity.ApplyIDSource == null)
+			{
+				object[] pkItems = new object[1];
+				// A null ApplyID becomes 0 both for the cache lookup and for the fallback query.
+				pkItems[0] = entity.ApplyID ?? default(System.Int32);
+				// The tracking cache is checked before the database, so an instance already in
+				// memory is reused.
+				OA.Layout.Entities.OAFacilityProject tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAFacilityProject>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAFacilityProject), pkItems), DataRepository.Provider.EnableEntityTracking);
+				if (tmpEntity != null)
+					entity.ApplyIDSource = tmpEntity;
+				else
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+
+				// Recursion continues through the parent provider only when deep is set and a
+				// parent was found. The same innerList is passed along, which limits repeated
+				// traversal.
+				if (deep && entity.ApplyIDSource != null)
+				{
+					DataRepository.OAFacilityProjectProvider.DeepLoad(transactionManager, entity.ApplyIDSource, deep, deepLoadType, childTypes, innerList);
+				}
+			}
+			#endregion
+		}
+		
+		/// <summary>
+		/// Deep Save the entire object graph of the <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
+		/// </summary>
+		/// <remarks>
+		/// <para>
+		/// Use this method with caution as it is possible to DeepSave with Recursion and traverse an entire object graph.
+		/// </para>
+		/// <para>
+		/// Child objects get persisted following the same order as in DeepLoad.
+		/// </para>
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object</param>
+		/// <param name="entity">The <see cref="OA.Layout.Entities.OAFacilityProjectC"/> object to Save.</param>
+		/// <param name="deepSaveType">Type of Deep Save.</param>
+		/// <param name="childTypes">
+		/// <see cref="OA.Layout.Entities.OAFacilityProjectC"/> Type Array To Include or Exclude from Save
+		/// </param>
+		/// <param name="innerList">A hashtable of child types that do not need to be loaded</param>
+		internal override void DeepSave(TransactionManager transactionManager, OA.Layout.Entities.OAFacilityProjectC entity, DeepSaveType deepSaveType, System.Type[] childTypes, System.Collections.Hashtable innerList)
+		{
+			if (entity == null)
+				return;
+				
+			// The entity itself is saved before its related record is considered.
+			Save(transactionManager, entity);
+			
+			#region ApplyIDSource
+			// The parent is saved when it is listed under IncludeChildren, or when it is absent
+			// from the list under ExcludeChildren. Any other DeepSaveType skips it.
+			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAFacilityProject"] != null) || (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAFacilityProject"] == null))
+			{
+			// RelationshipType.Association
+			if (entity.ApplyIDSource != null)
+				{
+					// The parent is saved in the same transaction as the child.
+					DataRepository.OAFacilityProjectProvider.Save(transactionManager, entity.ApplyIDSource);
+				}
+			}
+			#endregion
+		}
+		
+		#endregion
+	}
+} // end namespace

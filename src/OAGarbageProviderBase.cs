@@ -1,0 +1,20 @@
+#region Using Directives
+using System.Data.SqlClient;
+
+using OA.Layout.Data;
+using OA.Layout.Data.Bases;
+using OA.Layout.Entities;
+#endregion
+
+namespace OA.Layout.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="OAGarbageProviderBase"/> implementation.
+	/// It exists to provide functionality but not to provide additional functionality to the <see cref="OAGarbageProviderBaseCore"/> class.
+	///</summary>
+	///	<remarks>
+	///	</remarks>
+	public abstract class OAGarbageProviderBase : OAGarbageProviderBaseCore
+	{
+	} // end class
+} // end namespace

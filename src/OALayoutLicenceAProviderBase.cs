@@ -1,0 +1,27 @@
+using System.Data.SqlClient;
+using System.Data.Common;
+using OA.Layout.Entities;
+using OA.Layout.Data;
+using OA.Layout.Data.Bases;
+
+namespace OA.Layout.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="OALayoutLicenceAProviderBase"/> implementation.
+	/// It exposes methods for working with the 'Entity' - as specified in the <see cref="OA.Layout.Entities.OALayoutLicenceA"/> object.
+	///	It uses the SQLClient implementation of the DataProviders to exercise the operations.
+	///</summary>
+	public abstract class OALayoutLicenceAProviderBase : OALayoutLicenceAProviderBaseCore
+	{
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="OALayoutLicenceAProviderBase"/> class.
+		/// </summary>
+		protected OALayoutLicenceAProviderBase() : base()
+		{
+		}
+
+		#region Custom Methods
+
+		#endregion
+	}
+}

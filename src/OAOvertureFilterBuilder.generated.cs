@@ -1,0 +1,44 @@
+#region Using directives
+
+using System;
+using OA.Layout.Entities;
+using OA.Layout.Data;
+
+using SqlFilterBuilder = OA.Layout.Data.SqlFilterBuilder<OA.Layout.Entities.OAOvertureColumn>;
+using FilterParameter = OA.Layout.Data.SqlFilterParameter<OA.Layout.Entities.OAOvertureColumn>;
+#endregion
+
+namespace OA.Layout.Data.Bases
+{
+	/// <summary>
+	/// Defines a OAOverture SqlFilterBuilder to be used when building
+	/// Sql Where Clause Filters, typically passed into a DataProvider
+	/// Searching or Select methods.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class OAOvertureFilterBuilder : SqlFilterBuilder
+	{
+
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="OAOvertureFilterBuilder"/> class.
+		/// </summary>
+		public OAOvertureFilterBuilder() : base() { }
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="OAOvertureFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		public OAOvertureFilterBuilder( bool ignoreCase) : base(ignoreCase) { }
+
+		/// <summary>
+		///  Initializes a new instance of the <see cref="OAOvertureFilterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		/// <param name="useAnd">if set to <c>true</c> [use and].</param>
+		public OAOvertureFilterBuilder( bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }		
+		#endregion
+		
+	} // End Class
+
+} // End namespace

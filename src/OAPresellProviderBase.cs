@@ -1,0 +1,20 @@
+#region Using Directives
+
+using System.Data.SqlClient;
+
+using OA.Layout.Entities;
+using OA.Layout.Data;
+using OA.Layout.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+#endregion
+
+namespace OA.Layout.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="OAPresellProviderBase"/> implementation.
+	/// </summary>
+	public abstract class OAPresellProviderBase : OAPresellProviderBaseCore
+	{
+	}
+} // end namespace

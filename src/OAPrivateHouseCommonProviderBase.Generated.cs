@@ -1,0 +1,21 @@
+using System.Data.SqlClient;
+
+using OA.Layout.Entities;
+using OA.Layout.Data;
+using OA.Layout.Data.Bases;
+
+
+namespace OA.Layout.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="OAPrivateHouseCommonProviderBase"/> implementation.
+	/// It exposes methods to deep load the entities.
+	///</summary>		
+	public abstract class OAPrivateHouseCommonProviderBase : OAPrivateHouseCommonProviderBaseCore
+	{
+		/// <summary>
+		/// Adds nothing; all behaviour comes from OAPrivateHouseCommonProviderBaseCore.
+		/// </summary>
+		protected OAPrivateHouseCommonProviderBase() : base() {}
+	} // End Class
+} // End Namespace
