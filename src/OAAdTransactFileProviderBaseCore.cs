@@ -362,7 +362,7 @@ namespace OA.Layout.Data.Bases
 		/// <see cref="OA.Layout.Entities.OAAdTransactFile"/> Type Array To Include or Exclude from Load
 		/// </param>		
 		/// <param name="innerList">A hashtable of child types that do not need to be loaded</param>
-		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OAAdTransactFile entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, Layout.Data.ChildEntityTypesList innerList)
+		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OAAdTransactFile entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, Layout.Data.Bases.ChildEntityTypesList innerList)
 		{
 			// A null entity is ignored.
 			if (entity == null)

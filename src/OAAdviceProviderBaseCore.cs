@@ -342,7 +342,7 @@ namespace OA.Layout.Data.Bases
 		/// this is used for avoiding infinite loop in DeepLoad
 		/// Exemple: When DeepLoad OAAdvice --> OAAdviceFileCollection --> OAAdvice --> Stop as OAAdvice is already on the list.
 		/// </param>
- 		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OAAdvice entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, OA.Layout.Data.ChildEntityTypesList innerList)
+ 		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OAAdvice entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, OA.Layout.Data.Bases.ChildEntityTypesList innerList)
 		{
 			// A null entity is silently ignored rather than reported as an error.
 			if(entity == null)

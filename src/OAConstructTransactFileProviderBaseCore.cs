@@ -445,10 +445,10 @@ namespace OA.Layout.Data.Bases
 			// The transaction file is saved before its OAConstructLicense parent.
 			Save(transactionManager, entity);
 						
-			// With IncludeChildren the parent is saved only if OAConstructLicense is not in
-			// innerList. With ExcludeChildren it is saved only if it is listed.
-			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAConstructLicense"] == null)
-			    || (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAConstructLicense"] != null))
+			// With IncludeChildren the parent is saved only if OAConstructLicense is in
+			// innerList. With ExcludeChildren it is saved only if it is not listed.
+			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAConstructLicense"] != null)
+			    || (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAConstructLicense"] == null))
 			{	
 				// save child composite ApplyIDSource if not null
 				if (entity.ApplyIDSource != null)

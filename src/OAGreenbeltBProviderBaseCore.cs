@@ -471,10 +471,10 @@ namespace OA.Layout.Data.Bases
 			// This record is saved before its parent, whatever the deepSaveType.
 			Save(transactionManager, entity);
 						
-			// IncludeChildren saves the parent only if OAGreenbelt is absent from innerList.
-			// ExcludeChildren saves it only if OAGreenbelt is present. Any other type skips it.
-			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAGreenbelt"] == null)
-			    || (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAGreenbelt"] != null))
+			// IncludeChildren saves the parent only if OAGreenbelt is present in innerList.
+			// ExcludeChildren saves it only if OAGreenbelt is absent. Any other type skips it.
+			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAGreenbelt"] != null)
+			    || (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAGreenbelt"] == null))
 			{	
 				// save child composite ApplyIDSource if not null
 				if (entity.ApplyIDSource != null)

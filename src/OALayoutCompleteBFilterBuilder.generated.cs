@@ -5,7 +5,7 @@ using OA.Layout.Entities;
 using OA.Layout.Data;
 
 using SqlFilterBuilder = OA.Layout.Data.SqlFilterBuilder<OA.Layout.Entities.OALayoutCompleteBColumn>;
-using FilterParameter = OA.Layout.Data.SqlFilterParameter<OA.Layout.Entities.OALayoutCompleteBColumn>;
+using FilterParameter = OA.Layout.Data.SqlFilterParameter;
 #endregion
 
 namespace OA.Layout.Data.Bases

@@ -5,7 +5,7 @@ using OA.Layout.Entities;
 using OA.Layout.Data;
 
 using ParameterizedSqlFilterBuilder = OA.Layout.Data.ParameterizedSqlFilterBuilder<OA.Layout.Entities.OALayoutCompleteBColumn>;
-using FilterParameter = OA.Layout.Data.SqlFilterParameter<OA.Layout.Entities.OALayoutCompleteBColumn>;
+using FilterParameter = OA.Layout.Data.SqlFilterParameter;
 #endregion
 
 namespace OA.Layout.Data.Bases

@@ -456,12 +456,11 @@ namespace OA.Layout.Data.Bases
 			Save(transactionManager, entity);
 		
 			#region List<OAOvertureFile>
-			// With IncludeChildren, attachments are saved unless innerList already holds the key,
-			// which keeps an attachment list from being saved twice in one graph. ExcludeChildren
-			// reverses that test.
+			// With IncludeChildren, attachments are saved only when innerList holds the key;
+			// ExcludeChildren saves them only when it does not.
 			if  (
-				(deepSaveType == DeepSaveType.IncludeChildren && innerList["List<OAOvertureFile>"] == null) ||
-				(deepSaveType == DeepSaveType.ExcludeChildren && innerList["List<OAOvertureFile>"] != null)
+				(deepSaveType == DeepSaveType.IncludeChildren && innerList["List<OAOvertureFile>"] != null) ||
+				(deepSaveType == DeepSaveType.ExcludeChildren && innerList["List<OAOvertureFile>"] == null)
 				)
 			{
 				foreach(OA.Layout.Entities.OAOvertureFile tmpEntity in entity.OAOvertureFileCollection)								

@@ -431,9 +431,9 @@ namespace OA.Layout.Data.Bases
 			// Deep Save the <c>OAProjectRec</c> source
 			#region OAProjectRecSource
 			if (((deepSaveType == DeepSaveType.IncludeChildren) && 
-				(innerList["OAProjectRec"] == null)) ||
+				(innerList["OAProjectRec"] != null)) ||
 				((deepSaveType == DeepSaveType.ExcludeChildren) &&
-				(innerList["OAProjectRec"] != null)))
+				(innerList["OAProjectRec"] == null)))
 			{
 			// Runs when IncludeChildren is used and OAProjectRec is not listed in innerList, or
 			// when ExcludeChildren is used and it is listed.

@@ -460,11 +460,10 @@ namespace OA.Layout.Data.Bases
 			#endregion 
 			
 			#region Save Source
-			// The parent is saved with IncludeChildren when its type is absent from innerList, or
-			// with ExcludeChildren when it is present. In effect, innerList names the types to
-			// skip in the first mode and the types to allow in the second.
-			if (deepSaveType == DeepSaveType.IncludeChildren && innerList["OAQualityReg"] == null
-			    || deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAQualityReg"] != null)
+			// The parent is saved with IncludeChildren when its type is listed in innerList, or
+			// with ExcludeChildren when it is not.
+			if (deepSaveType == DeepSaveType.IncludeChildren && innerList["OAQualityReg"] != null
+			    || deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAQualityReg"] == null)
 			{
 				if (entity.ApplyIDSource != null)
 				{

@@ -396,9 +396,9 @@ namespace OA.Layout.Data.Bases
 			// Deep Save the <c>OASafeRecord</c> source
 			#region OASafeRecordSource
 			if (((deepSaveType == DeepSaveType.IncludeChildren) &&
-				(innerList["OASafeRecord"] == null)) ||
+				(innerList["OASafeRecord"] != null)) ||
 				((deepSaveType == DeepSaveType.ExcludeChildren) &&
-				(innerList["OASafeRecord"] != null)))
+				(innerList["OASafeRecord"] == null)))
 			{
 				// Only an attached parent is saved. A bare ApplyID value alone causes no save.
 				if (entity.ApplyIDSource != null)

@@ -366,7 +366,7 @@ namespace OA.Layout.Data.Bases
 		/// <remarks>
 		/// 	This version already has the query criteria. No others can be passed in.
 		/// </remarks>
-		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OASafeRecordC entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, OA.Layout.Data.ChildEntityTypesList innerList)
+		internal override void DeepLoad(TransactionManager transactionManager, OA.Layout.Entities.OASafeRecordC entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, OA.Layout.Data.Bases.ChildEntityTypesList innerList)
 		{
 			// A null entity is ignored, not rejected.
 			if (entity == null) return;

@@ -444,10 +444,10 @@ namespace OA.Layout.Data.Bases
 			Save(transactionManager, entity);
 						
 			#region OAUseRoad
-			// IncludeChildren saves the parent only when "OAUseRoad" has not already been recorded
-			// in innerList; ExcludeChildren saves it only when it has been recorded.
-			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAUseRoad"]==null) ||
-				(deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAUseRoad"]!=null))
+			// IncludeChildren saves the parent only when "OAUseRoad" is listed in innerList;
+			// ExcludeChildren saves it only when it is not.
+			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAUseRoad"]!=null) ||
+				(deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAUseRoad"]==null))
 			{
 				// Composite Parent Property
 				if (entity.ApplyIDSource != null) 

@@ -234,7 +234,7 @@ namespace OA.Layout.Data
 		/// Creates a new ADO.NET transaction on the default provider.
 		/// </summary>
 		/// <returns>A new ADO.NET Transaction</returns>
-		public TransactionManager CreateTransaction() {return _provider.CreateTransaction();}
+		public static TransactionManager CreateTransaction() {LoadProviders(); return _provider.CreateTransaction();}
 #region NetTiersServiceSection
 
 		/// <summary>
