@@ -36,14 +36,9 @@ namespace OA.Layout.Data.Bases
 	/// Class that provides an easy way to build a dynamic Where clause
 	/// </summary>
 	#region OAQualityRegAFilterBuilder
-	public class OAQualityRegAFilterBuilder : SqlFilterBuilder<OAQualityRegAColumn>
+	public partial class OAQualityRegAFilterBuilder : SqlFilterBuilder<OAQualityRegAColumn>
 	{
 		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="OAQualityRegAFilterBuilder"/> class.
-		/// </summary>
-		public OAQualityRegAFilterBuilder() : base() { }
-
 		/// <summary>
 		/// Initializes a new instance of the <see cref="OAQualityRegAFilterBuilder"/> class.
 		/// </summary>
@@ -63,14 +58,9 @@ namespace OA.Layout.Data.Bases
 	/// Class that provides an easy way to build a Parameterize Sql statements.
 	/// </summary>		
 	#region OAQualityRegAParameterBuilder
-	public class OAQualityRegAParameterBuilder : ParameterizedSqlFilterBuilder<OAQualityRegAColumn>
+	public partial class OAQualityRegAParameterBuilder : ParameterizedSqlFilterBuilder<OAQualityRegAColumn>
 	{
 		#region Constructors
-		/// <summary>
-		/// Initializes a new instance of the <see cref="OAQualityRegAParameterBuilder"/> class.
-		/// </summary>
-		public OAQualityRegAParameterBuilder() : base() {}
-
 		/// <summary>
 		/// Initializes a new instance of the <see cref="OAQualityRegAParameterBuilder"/> class.
 		/// </summary>

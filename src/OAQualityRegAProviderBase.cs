@@ -13,7 +13,7 @@ namespace OA.Layout.Data.Bases
 	/// This class is the base class for any <see cref="OAQualityRegAProviderBase"/> implementation.
 	/// It exposes methods to retrieve items from the DataSource that are mapped to a <see cref="OAQualityRegA"/>&lt;/see&gt; Entity
 	///</summary>
-	public abstract class OAQualityRegAProviderBaseCore : EntityProviderBase<OA.Layout.Entities.OAQualityRegA, OA.Layout.Entities.OAQualityRegAKey>
+	public abstract partial class OAQualityRegAProviderBaseCore : EntityProviderBase<OA.Layout.Entities.OAQualityRegA, OA.Layout.Entities.OAQualityRegAKey>
 	{		
 		#region Delete Methods
 		
@@ -484,7 +484,7 @@ namespace OA.Layout.Data.Bases
 	/// Class that represents a strongly typed Filter for the Select() method.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class OAQualityRegAFilterBuilder : SqlFilterBuilder<OAQualityRegAColumn>
+	public partial class OAQualityRegAFilterBuilder : SqlFilterBuilder<OAQualityRegAColumn>
 	{
 		#region Constructors
 
@@ -517,7 +517,7 @@ namespace OA.Layout.Data.Bases
 	/// Class that represents a strongly typed ParameterCollection for the Select() method.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class OAQualityRegAParameterBuilder : ParameterizedSqlFilterBuilder<OAQualityRegAColumn>
+	public partial class OAQualityRegAParameterBuilder : ParameterizedSqlFilterBuilder<OAQualityRegAColumn>
 	{
 		#region Constructors
 

@@ -1,0 +1,80 @@
+namespace OA.Layout.Entities
+{
+	/// <summary>
+	/// The columns, key and related rows of a row of the OALayoutTransactFile table.
+	/// </summary>
+	public abstract partial class OALayoutTransactFileBase : EntityBase, IEntityId<OALayoutTransactFileKey>
+	{
+		#region Columns
+
+		private System.Int32 _iD;
+		private System.Int32? _applyID;
+		private System.String _name;
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get { return _iD; } set { SetColumn(ref _iD, value); } }
+
+		/// <summary>The ApplyID column.</summary>
+		public System.Int32? ApplyID { get { return _applyID; } set { SetColumn(ref _applyID, value); } }
+
+		/// <summary>The Name column.</summary>
+		public System.String Name { get { return _name; } set { SetColumn(ref _name, value); } }
+
+		#endregion
+
+		#region Key
+
+		/// <summary>The key of this row.</summary>
+		public OALayoutTransactFileKey EntityId { get { return new OALayoutTransactFileKey(ID); } }
+
+		/// <summary>The key values, for the tracking key.</summary>
+		protected override object[] PrimaryKeyItems { get { return new object[] { ID }; } }
+
+		#endregion
+
+		#region Relations
+
+		/// <summary>The OALayoutAdd row ApplyID points at.</summary>
+		public OALayoutAdd ApplyIDSource { get; set; }
+
+		#endregion
+	}
+
+	/// <summary>
+	/// A row of the OALayoutTransactFile table.
+	/// </summary>
+	public partial class OALayoutTransactFile : OALayoutTransactFileBase
+	{
+	}
+
+	/// <summary>
+	/// The key of a row of the OALayoutTransactFile table.
+	/// </summary>
+	public class OALayoutTransactFileKey : IEntityKey
+	{
+		/// <summary>An empty key.</summary>
+		public OALayoutTransactFileKey() { }
+
+		/// <summary>A key holding <paramref name="keyValue"/>.</summary>
+		public OALayoutTransactFileKey(System.Int32 keyValue) { ID = keyValue; }
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get; set; }
+	}
+
+	/// <summary>
+	/// The columns of the OALayoutTransactFile table.
+	/// </summary>
+	public enum OALayoutTransactFileColumn : int
+	{
+		/// <summary>ID</summary>
+		[ColumnEnum("ID", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
+		ID,
+		/// <summary>ApplyID</summary>
+		[ColumnEnum("ApplyID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		ApplyID,
+		/// <summary>Name</summary>
+		[ColumnEnum("Name", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Name
+	}
+}

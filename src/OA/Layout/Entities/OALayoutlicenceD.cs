@@ -1,0 +1,87 @@
+namespace OA.Layout.Entities
+{
+	/// <summary>
+	/// The columns, key and related rows of a row of the OALayoutlicenceD table.
+	/// </summary>
+	public abstract partial class OALayoutlicenceDBase : EntityBase, IEntityId<OALayoutlicenceDKey>
+	{
+		#region Columns
+
+		private System.Int32 _iD;
+		private System.Int32 _applyID;
+		private System.String _fileName;
+		private System.String _remark;
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get { return _iD; } set { SetColumn(ref _iD, value); } }
+
+		/// <summary>The ApplyID column.</summary>
+		public System.Int32 ApplyID { get { return _applyID; } set { SetColumn(ref _applyID, value); } }
+
+		/// <summary>The FileName column.</summary>
+		public System.String FileName { get { return _fileName; } set { SetColumn(ref _fileName, value); } }
+
+		/// <summary>The Remark column.</summary>
+		public System.String Remark { get { return _remark; } set { SetColumn(ref _remark, value); } }
+
+		#endregion
+
+		#region Key
+
+		/// <summary>The key of this row.</summary>
+		public OALayoutlicenceDKey EntityId { get { return new OALayoutlicenceDKey(ID); } }
+
+		/// <summary>The key values, for the tracking key.</summary>
+		protected override object[] PrimaryKeyItems { get { return new object[] { ID }; } }
+
+		#endregion
+
+		#region Relations
+
+		/// <summary>The OALayoutLicence row ApplyID points at.</summary>
+		public OALayoutLicence ApplyIDSource { get; set; }
+
+		#endregion
+	}
+
+	/// <summary>
+	/// A row of the OALayoutlicenceD table.
+	/// </summary>
+	public partial class OALayoutlicenceD : OALayoutlicenceDBase
+	{
+	}
+
+	/// <summary>
+	/// The key of a row of the OALayoutlicenceD table.
+	/// </summary>
+	public class OALayoutlicenceDKey : IEntityKey
+	{
+		/// <summary>An empty key.</summary>
+		public OALayoutlicenceDKey() { }
+
+		/// <summary>A key holding <paramref name="keyValue"/>.</summary>
+		public OALayoutlicenceDKey(System.Int32 keyValue) { ID = keyValue; }
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get; set; }
+	}
+
+	/// <summary>
+	/// The columns of the OALayoutlicenceD table.
+	/// </summary>
+	public enum OALayoutlicenceDColumn : int
+	{
+		/// <summary>ID</summary>
+		[ColumnEnum("ID", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
+		ID,
+		/// <summary>ApplyID</summary>
+		[ColumnEnum("ApplyID", typeof(System.Int32), System.Data.DbType.Int32, false, false, false)]
+		ApplyID,
+		/// <summary>FileName</summary>
+		[ColumnEnum("FileName", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		FileName,
+		/// <summary>Remark</summary>
+		[ColumnEnum("Remark", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Remark
+	}
+}

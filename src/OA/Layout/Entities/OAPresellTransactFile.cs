@@ -1,0 +1,87 @@
+namespace OA.Layout.Entities
+{
+	/// <summary>
+	/// The columns, key and related rows of a row of the OAPresellTransactFile table.
+	/// </summary>
+	public abstract partial class OAPresellTransactFileBase : EntityBase, IEntityId<OAPresellTransactFileKey>
+	{
+		#region Columns
+
+		private System.Int32 _iD;
+		private System.Int32? _applyID;
+		private System.String _name;
+		private System.String _remark;
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get { return _iD; } set { SetColumn(ref _iD, value); } }
+
+		/// <summary>The ApplyID column.</summary>
+		public System.Int32? ApplyID { get { return _applyID; } set { SetColumn(ref _applyID, value); } }
+
+		/// <summary>The Name column.</summary>
+		public System.String Name { get { return _name; } set { SetColumn(ref _name, value); } }
+
+		/// <summary>The Remark column.</summary>
+		public System.String Remark { get { return _remark; } set { SetColumn(ref _remark, value); } }
+
+		#endregion
+
+		#region Key
+
+		/// <summary>The key of this row.</summary>
+		public OAPresellTransactFileKey EntityId { get { return new OAPresellTransactFileKey(ID); } }
+
+		/// <summary>The key values, for the tracking key.</summary>
+		protected override object[] PrimaryKeyItems { get { return new object[] { ID }; } }
+
+		#endregion
+
+		#region Relations
+
+		/// <summary>The OAPresell row ApplyID points at.</summary>
+		public OAPresell ApplyIDSource { get; set; }
+
+		#endregion
+	}
+
+	/// <summary>
+	/// A row of the OAPresellTransactFile table.
+	/// </summary>
+	public partial class OAPresellTransactFile : OAPresellTransactFileBase
+	{
+	}
+
+	/// <summary>
+	/// The key of a row of the OAPresellTransactFile table.
+	/// </summary>
+	public class OAPresellTransactFileKey : IEntityKey
+	{
+		/// <summary>An empty key.</summary>
+		public OAPresellTransactFileKey() { }
+
+		/// <summary>A key holding <paramref name="keyValue"/>.</summary>
+		public OAPresellTransactFileKey(System.Int32 keyValue) { ID = keyValue; }
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get; set; }
+	}
+
+	/// <summary>
+	/// The columns of the OAPresellTransactFile table.
+	/// </summary>
+	public enum OAPresellTransactFileColumn : int
+	{
+		/// <summary>ID</summary>
+		[ColumnEnum("ID", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
+		ID,
+		/// <summary>ApplyID</summary>
+		[ColumnEnum("ApplyID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		ApplyID,
+		/// <summary>Name</summary>
+		[ColumnEnum("Name", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Name,
+		/// <summary>Remark</summary>
+		[ColumnEnum("Remark", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Remark
+	}
+}

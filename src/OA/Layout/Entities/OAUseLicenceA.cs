@@ -1,0 +1,115 @@
+namespace OA.Layout.Entities
+{
+	/// <summary>
+	/// The columns, key and related rows of a row of the OAUseLicenceA table.
+	/// </summary>
+	public abstract partial class OAUseLicenceABase : EntityBase, IEntityId<OAUseLicenceAKey>
+	{
+		#region Columns
+
+		private System.Int32 _iD;
+		private System.Int32? _applyID;
+		private System.String _name;
+		private System.String _kind;
+		private System.Int32? _zs;
+		private System.Int32? _floor;
+		private System.Int32? _totalArea;
+		private System.Int32? _area;
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get { return _iD; } set { SetColumn(ref _iD, value); } }
+
+		/// <summary>The ApplyID column.</summary>
+		public System.Int32? ApplyID { get { return _applyID; } set { SetColumn(ref _applyID, value); } }
+
+		/// <summary>The Name column.</summary>
+		public System.String Name { get { return _name; } set { SetColumn(ref _name, value); } }
+
+		/// <summary>The Kind column.</summary>
+		public System.String Kind { get { return _kind; } set { SetColumn(ref _kind, value); } }
+
+		/// <summary>The Zs column.</summary>
+		public System.Int32? Zs { get { return _zs; } set { SetColumn(ref _zs, value); } }
+
+		/// <summary>The Floor column.</summary>
+		public System.Int32? Floor { get { return _floor; } set { SetColumn(ref _floor, value); } }
+
+		/// <summary>The TotalArea column.</summary>
+		public System.Int32? TotalArea { get { return _totalArea; } set { SetColumn(ref _totalArea, value); } }
+
+		/// <summary>The Area column.</summary>
+		public System.Int32? Area { get { return _area; } set { SetColumn(ref _area, value); } }
+
+		#endregion
+
+		#region Key
+
+		/// <summary>The key of this row.</summary>
+		public OAUseLicenceAKey EntityId { get { return new OAUseLicenceAKey(ID); } }
+
+		/// <summary>The key values, for the tracking key.</summary>
+		protected override object[] PrimaryKeyItems { get { return new object[] { ID }; } }
+
+		#endregion
+
+		#region Relations
+
+		/// <summary>The OAUseLicence row ApplyID points at.</summary>
+		public OAUseLicence ApplyIDSource { get; set; }
+
+		#endregion
+	}
+
+	/// <summary>
+	/// A row of the OAUseLicenceA table.
+	/// </summary>
+	public partial class OAUseLicenceA : OAUseLicenceABase
+	{
+	}
+
+	/// <summary>
+	/// The key of a row of the OAUseLicenceA table.
+	/// </summary>
+	public class OAUseLicenceAKey : IEntityKey
+	{
+		/// <summary>An empty key.</summary>
+		public OAUseLicenceAKey() { }
+
+		/// <summary>A key holding <paramref name="keyValue"/>.</summary>
+		public OAUseLicenceAKey(System.Int32 keyValue) { ID = keyValue; }
+
+		/// <summary>The ID column.</summary>
+		public System.Int32 ID { get; set; }
+	}
+
+	/// <summary>
+	/// The columns of the OAUseLicenceA table.
+	/// </summary>
+	public enum OAUseLicenceAColumn : int
+	{
+		/// <summary>ID</summary>
+		[ColumnEnum("ID", typeof(System.Int32), System.Data.DbType.Int32, true, true, false)]
+		ID,
+		/// <summary>ApplyID</summary>
+		[ColumnEnum("ApplyID", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		ApplyID,
+		/// <summary>Name</summary>
+		[ColumnEnum("Name", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Name,
+		/// <summary>Kind</summary>
+		[ColumnEnum("Kind", typeof(System.String), System.Data.DbType.String, false, false, true)]
+		Kind,
+		/// <summary>Zs</summary>
+		[ColumnEnum("Zs", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		Zs,
+		/// <summary>Floor</summary>
+		[ColumnEnum("Floor", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		Floor,
+		/// <summary>TotalArea</summary>
+		[ColumnEnum("TotalArea", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		TotalArea,
+		/// <summary>Area</summary>
+		[ColumnEnum("Area", typeof(System.Int32), System.Data.DbType.Int32, false, false, true)]
+		Area
+	}
+}
