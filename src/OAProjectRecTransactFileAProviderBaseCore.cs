@@ -435,8 +435,8 @@ namespace OA.Layout.Data.Bases
 				((deepSaveType == DeepSaveType.ExcludeChildren) &&
 				(innerList["OAProjectRec"] == null)))
 			{
-			// Runs when IncludeChildren is used and OAProjectRec is not listed in innerList, or
-			// when ExcludeChildren is used and it is listed.
+			// Runs when IncludeChildren is used and OAProjectRec is listed in innerList, or
+			// when ExcludeChildren is used and it is not listed.
 			if (entity.ApplyIDSource != null)
 			{
 				DataRepository.OAProjectRecProvider.Save(transactionManager, entity.ApplyIDSource);
