@@ -1,6 +1,6 @@
 // The SQL of every SqlXProvider, written once (MariaDB through the provider's DbProviderFactory).
-// Table named as the entity type, columns from its XColumn enum's ColumnEnumAttribute, identifiers
-// in backticks, every value a typed parameter, rows read by the provider base's static Fill.
+// Table named as the entity type (in backticks), columns from its XColumn enum's ColumnEnumAttribute
+// named as the filter builders name them, every value a typed parameter, rows read by the provider base's static Fill.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -41,7 +41,7 @@ namespace OA.Layout.Data.SqlClient
 				if (attribute == null)
 					continue;
 				PropertyInfo property = typeof(Entity).GetProperty(attribute.Name) ?? typeof(Entity).GetProperty(column.ToString());
-				list.Add(new ColumnInfo { Attribute = attribute, Property = property, Name = Quote(attribute.Name) });
+				list.Add(new ColumnInfo { Attribute = attribute, Property = property, Name = SqlFilterBuilder<Column>.GetColumnName(column) });
 			}
 			return list.ToArray();
 		}
@@ -148,9 +148,10 @@ namespace OA.Layout.Data.SqlClient
 		public TList<Entity> Select(TransactionManager transactionManager, Column column, object value, int start, int pageLength, out int count)
 		{
 			ColumnEnumAttribute attribute = EntityHelper.GetAttribute<ColumnEnumAttribute>(column);
+			string name = SqlFilterBuilder<Column>.GetColumnName(column);
 			if (value == null)
-				return Query(transactionManager, Quote(attribute.Name) + " IS NULL", null, null, start, pageLength, out count);
-			return Query(transactionManager, Quote(attribute.Name) + " = @p", null, c => AddParameter(c, "@p", attribute.DbType, value), start, pageLength, out count);
+				return Query(transactionManager, name + " IS NULL", null, null, start, pageLength, out count);
+			return Query(transactionManager, name + " = @p", null, c => AddParameter(c, "@p", attribute.DbType, value), start, pageLength, out count);
 		}
 
 		/// <summary>The first row whose <paramref name="column"/> equals <paramref name="value"/>, or null.</summary>
