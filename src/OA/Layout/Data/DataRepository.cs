@@ -33,8 +33,8 @@ namespace OA.Layout.Data
 			/// Both fields stay null until Provider or Providers is first read on this instance.
 			/// After that they are set once and reused.
 			/// </summary>
-			NetTiersProvider _provider = null;
-			private NetTiersProviderCollection _providers = null;
+			volatile NetTiersProvider _provider = null;
+			private volatile NetTiersProviderCollection _providers = null;
 			
 			/// <summary>
 			/// Written once by a constructor. Every provider of this connection is given this name
@@ -130,15 +130,16 @@ namespace OA.Layout.Data
                                 }
 							}
            
-							// The collection is assigned only after the rewrite loop. Readers that
-							// skip the lock when _providers is non-null therefore never see a
-							// collection built from half-updated parameters.
-							_providers = new NetTiersProviderCollection();
-                            ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, _providers, typeof(OA.Layout.Data.Bases.NetTiersProvider));
+							// The collection is built in a local and assigned only after it is fully
+							// instantiated and _provider is set. Readers that skip the lock when
+							// _providers is non-null therefore never see a partial collection.
+							NetTiersProviderCollection providers = new NetTiersProviderCollection();
+                            ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, providers, typeof(OA.Layout.Data.Bases.NetTiersProvider));
 							// Unlike DataRepository.LoadProviders, a missing default provider is
 							// not checked here, so Provider can return null for a connection whose
 							// section names no matching default.
-							_provider = _providers[DataRepository.NetTiersSection.DefaultProvider];
+							_provider = providers[DataRepository.NetTiersSection.DefaultProvider];
+							_providers = providers;
 						}
 					}						
 				}		
