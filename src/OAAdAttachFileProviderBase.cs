@@ -430,7 +430,7 @@ namespace OA.Layout.Data.Bases
 					else
 					{
 						// The fallback query also maps a null ApplyID to 0.
-						entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
+						entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
 					}
 					
 					#region If Deep Load
@@ -465,9 +465,6 @@ namespace OA.Layout.Data.Bases
 			{
 				return;
 			}
-		
-			// Save Root Entity through Provider
-			Save(transactionManager, entity);
 			
 			#region OAAd
 			// IncludeChildren saves OAAd only if it is listed; ExcludeChildren saves it only if it
@@ -478,10 +475,13 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAAdProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
 			
+			// Save Root Entity through Provider
+			Save(transactionManager, entity);
 		}	
 		#endregion
 	} // end class
