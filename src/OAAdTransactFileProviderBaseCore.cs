@@ -416,8 +416,7 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// The entity is saved before its parent record is considered.
-			Save(transactionManager, entity);
+			// The parent record is considered before the entity is saved.
 			
 			#region ApplyIDSource
 			// The parent is saved when it is listed under IncludeChildren, or when it is absent
@@ -429,9 +428,12 @@ namespace OA.Layout.Data.Bases
 				{
 					// The parent is saved in the same transaction as this record.
 					DataRepository.OAAdProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+			
+			Save(transactionManager, entity);
 		}
 		
 		#endregion
