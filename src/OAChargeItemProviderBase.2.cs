@@ -15,7 +15,7 @@ namespace OA.Layout.Data.Bases
 	///	that work with strongly typed entities as parameters and not with <see cref="SqlParameter"/> objects.
 	///	Override this class to extend the behavior of a <see cref="ProviderBase"/>.
 	///</summary>
-	public abstract class OAChargeItemProviderBase : OAChargeItemProviderBaseCore
+	public abstract partial class OAChargeItemProviderBase : OAChargeItemProviderBaseCore
 	{
 	} // end class
 } // end namespace
