@@ -413,7 +413,7 @@ namespace OA.Layout.Data.Bases
 					if (tmpEntity != null)
 						entity.ApplyIDSource = tmpEntity;
 					else
-						entity.ApplyIDSource = DataRepository.OAProjectChargeProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+						entity.ApplyIDSource = DataRepository.OAProjectChargeProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// The recursive deep load sits inside the empty-parent branch, so it runs only for
 				// a parent attached by this call.
@@ -439,7 +439,7 @@ namespace OA.Layout.Data.Bases
 		/// Saves an <see cref="OA.Layout.Entities.OAChargeItem"/> object to the database.
 		/// </summary>
 		/// <remarks>
-		/// Saves the entity first, then its parent object when the deep save type and the child type list call for it.
+		/// Saves the parent object first when the deep save type and the child type list call for it, then the entity.
 		/// </remarks>
 		/// <param name="transactionManager">The transaction manager.</param>
 		/// <param name="entity">The <see cref="OA.Layout.Entities.OAChargeItem"/> object to save</param>
@@ -454,9 +454,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider
-			this.Save(transactionManager, entity);
-
 			#region Composite Parent Properties
 			// && binds tighter than ||: the parent is saved when it is listed under
 			// IncludeChildren, or when it is not listed under ExcludeChildren.
@@ -464,12 +461,16 @@ namespace OA.Layout.Data.Bases
 			{
 				if (entity.ApplyIDSource != null)
 				{
-					// The project charge is saved after the charge item, inside the same
+					// The project charge is saved before the charge item, inside the same
 					// transaction manager.
 					DataRepository.OAProjectChargeProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// Save Root Entity through Provider
+			this.Save(transactionManager, entity);
 		}
 		#endregion 
 		
