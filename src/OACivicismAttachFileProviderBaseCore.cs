@@ -408,7 +408,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutCivicismProvider.GetByApplyID(entity.ApplyID ?? default(int));
+					entity.ApplyIDSource = DataRepository.OALayoutCivicismProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(int));
 				
 				if (deep && entity.ApplyIDSource != null)
 				{
@@ -442,9 +442,7 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			// This row is written before its parent, so the parent's pending changes are saved
-			// after it.
-			this.Save(transactionManager, entity);
+			// The parent is written first, so this row is saved after it with the parent's key.
 			
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only when its type is in innerList. ExcludeChildren
@@ -456,9 +454,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutCivicismProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+			
+			this.Save(transactionManager, entity);
 		}	
 		#endregion
 	} // end class
