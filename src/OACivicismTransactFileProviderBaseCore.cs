@@ -407,7 +407,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutCivicismProvider.GetByApplyID(entity.ApplyID ?? default(int));
+					entity.ApplyIDSource = DataRepository.OALayoutCivicismProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(int));
 				
 				if (deep && entity.ApplyIDSource != null)
 				{
@@ -441,10 +441,8 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			// This record is saved before its parent. The parent's own changes are written only
-			// after this row has been stored.
-			this.Save(transactionManager, entity);
-			
+			// The parent is saved before this record, and its key is copied into ApplyID before
+			// this row is stored.
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only when its type is listed in innerList.
 			// ExcludeChildren saves it only when it is not listed.
@@ -456,9 +454,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutCivicismProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+			
+			this.Save(transactionManager, entity);
 		}	
 		#endregion
 	} // end class
