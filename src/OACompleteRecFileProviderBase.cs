@@ -449,12 +449,9 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 						
-			// Save the entity via the correct provider, it will be handled via it's Type
-			Save(transactionManager, entity);
-			
 			#region OACompleteRecFileApplyIDSource
 			// The parent is saved when the "OACompleteRec" entry is present with IncludeChildren,
-			// or absent with ExcludeChildren, and only when one is attached. The file row is saved
+			// or absent with ExcludeChildren, and only when one is attached. The parent is saved
 			// first.
 			if (((deepSaveType == DeepSaveType.IncludeChildren && innerList["OACompleteRec"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OACompleteRec"] == null))
@@ -462,8 +459,12 @@ namespace OA.Layout.Data.Bases
 			{
 				// Shares the row's transaction, so both commit or roll back together.
 				DataRepository.OACompleteRecProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
+			
+			// Save the entity via the correct provider, it will be handled via it's Type
+			Save(transactionManager, entity);
 		}		
 		#endregion
 
