@@ -439,10 +439,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			// The entity itself is saved before its parent is considered, so the row is written
-			// even when the parent is skipped.
-			Save(transactionManager, entity);
-			
 			#region ApplyIDSource
 			// With IncludeChildren the parent is saved only if "OAFacilityProject" is in
 			// innerList. With ExcludeChildren it is saved only if that name is absent. Any other
@@ -453,9 +449,14 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAFacilityProjectProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+			
+			// The entity itself is saved after its parent is considered, so the row is written
+			// even when the parent is skipped.
+			Save(transactionManager, entity);
 			
 		}
 		#endregion
