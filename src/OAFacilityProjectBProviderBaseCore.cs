@@ -459,9 +459,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// The child row is saved first, before any parent reference.
-			Save(transactionManager, entity);
-					
 			// ApplyIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAFacilityProject"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAFacilityProject"] == null))
@@ -471,8 +468,12 @@ namespace OA.Layout.Data.Bases
 					// The parent gets a plain Save, not a deep save, so its own references are not
 					// followed.
 					DataRepository.OAFacilityProjectProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
+			
+			// The child row is saved after any parent reference.
+			Save(transactionManager, entity);
 		}
 		#endregion	
 	}
