@@ -431,8 +431,7 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// The entity itself is saved before its related record is considered.
-			Save(transactionManager, entity);
+			// The entity itself is saved after its related record is considered.
 			
 			#region ApplyIDSource
 			// The parent is saved when it is listed under IncludeChildren, or when it is absent
@@ -444,9 +443,12 @@ namespace OA.Layout.Data.Bases
 				{
 					// The parent is saved in the same transaction as the child.
 					DataRepository.OAFacilityProjectProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			Save(transactionManager, entity);
 		}
 		
 		#endregion
