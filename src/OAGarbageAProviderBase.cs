@@ -422,9 +422,7 @@ namespace OA.Layout.Data.Bases
 			if(entity == null)
 				return;
 				
-			// The attachment is saved before its parent application, inside the same transaction
-			// manager.
-			Save(transactionManager, entity);
+			// The parent application is saved first, inside the same transaction manager.
 				
 			#region ApplyIDSource
 			// The parent is saved with IncludeChildren when "OAGarbage" is listed, or with
@@ -435,8 +433,13 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OAGarbageProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion ApplyIDSource
+			
+			// The attachment is saved after its parent application, inside the same transaction
+			// manager.
+			Save(transactionManager, entity);
 		}	
 		#endregion
 	}
