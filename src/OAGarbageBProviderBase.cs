@@ -459,21 +459,22 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 						
-			// Save the entity via the correct provider, it will be handled via it's Type
-			Save(transactionManager, entity);
-			
 			#region OAGarbageBApplyIDSource
 			// The parent is saved when the "OAGarbage" entry is present with IncludeChildren, or
-			// absent with ExcludeChildren, and only when a parent object is attached. The row is
-			// saved before its parent.
+			// absent with ExcludeChildren, and only when a parent object is attached. The parent is
+			// saved before the row.
 			if (((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAGarbage"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAGarbage"] == null))
 				&& entity.ApplyIDSource != null)
 			{
 				// Uses the same transaction as the row, so both commit or roll back together.
 				DataRepository.OAGarbageProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
+			
+			// Save the entity via the correct provider, it will be handled via it's Type
+			Save(transactionManager, entity);
 		}		
 		#endregion
 
