@@ -441,10 +441,6 @@ namespace OA.Layout.Data.Bases
 			if(entity == null)
 				return;
 				
-			// The attachment is saved before its parent application, inside the same transaction
-			// manager.
-			Save(transactionManager, entity);
-				
 			#region ApplyIDSource
 			// The parent is saved in two cases: with IncludeChildren when "OAGreenbelt" is listed
 			// in innerList, or with ExcludeChildren when it is not. Any other save type skips the
@@ -454,8 +450,13 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OAGreenbeltProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion ApplyIDSource
+			
+			// The attachment is saved after its parent application, inside the same transaction
+			// manager.
+			Save(transactionManager, entity);
 		}	
 		#endregion
 	}
