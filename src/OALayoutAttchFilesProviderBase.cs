@@ -446,9 +446,8 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// The attached file is saved before its parent OALayoutAdd, in the caller's
+			// The attached file is saved after its parent OALayoutAdd, in the caller's
 			// transaction if one is given.
-			Save(transactionManager, entity);
 
 			#region OALayoutAdd
 			// IncludeChildren saves the parent only if "OALayoutAdd" is listed; ExcludeChildren
@@ -459,9 +458,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			Save(transactionManager, entity);
 		}				
 		#endregion
 	} // end class
