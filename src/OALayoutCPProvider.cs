@@ -452,8 +452,7 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// The entity itself is always saved first, before its parent is considered.
-			Save(transactionManager, entity);
+			// The parent, when it is saved, goes first so that its key can be copied to this entity.
 			
 			#region OALayoutAdd
 			// IncludeChildren saves the parent only when its type is listed in innerList.
@@ -466,8 +465,11 @@ namespace OA.Layout.Data.Bases
 				// The parent is saved under the same transaction manager, so it commits or rolls
 				// back with this entity.
 				DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion OALayoutAdd
+
+			Save(transactionManager, entity);
 
 		}
 		
