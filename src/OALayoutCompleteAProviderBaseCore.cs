@@ -422,7 +422,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// Recursion into the parent happens only when deep is set and the lookup found
 				// something.
@@ -454,9 +454,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// This entity is saved before its parent, under the same transaction manager.
-			Save(transactionManager, entity);
-			
 			#region OALayoutComplete
 			// IncludeChildren saves the parent only if it is listed in innerList. ExcludeChildren
 			// saves it only if it is not listed. Either way, nothing happens without an attached
@@ -468,8 +465,12 @@ namespace OA.Layout.Data.Bases
 				// The same transaction manager is shared, so the parent save succeeds or fails
 				// together with this entity.
 				DataRepository.OALayoutCompleteProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion OALayoutComplete
+			
+			// This entity is saved after its parent, under the same transaction manager.
+			Save(transactionManager, entity);
 
 		}
 		
