@@ -466,10 +466,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// The record is saved before its parent, so a parent saved here inside the same
-			// transaction is written after the record's own row.
-			Save(transactionManager, entity);
-
 			#region OALayoutComplete
 			// IncludeChildren saves the parent only when its type is listed; ExcludeChildren saves
 			// it only when it is not listed.
@@ -479,9 +475,14 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutCompleteProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// The record is saved after its parent, so a parent saved here inside the same
+			// transaction is written before the record's own row.
+			Save(transactionManager, entity);
 		}				
 		#endregion
 	} // end class
