@@ -380,7 +380,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// The parent is only recursed into when deep is true and a parent was actually
 				// found.
@@ -413,8 +413,7 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;	
 			
-			// The root entity is saved before its parent, in the same transaction.
-			Save(transactionManager, entity);
+			// The root entity is saved after its parent, in the same transaction.
 			
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only when "OALayoutComplete" is listed in
@@ -426,9 +425,12 @@ namespace OA.Layout.Data.Bases
 					// A null ApplyIDSource is skipped, so only a parent that was already loaded or
 					// assigned is saved.
 					DataRepository.OALayoutCompleteProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+			
+			Save(transactionManager, entity);
 
 		}	
 		#endregion
