@@ -518,9 +518,7 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// This record is written before its parent. The ApplyID written is the value held now,
-			// not one produced by saving the parent afterwards.
-			Save(transactionManager, entity);
+			// The parent is written first, so the ApplyID written is taken from the saved parent.
 
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only when "OALayoutAdd" is in innerList.
@@ -531,9 +529,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion ApplyIDSource
+
+			Save(transactionManager, entity);
 		}
 
 		#endregion DeepSave Methods
