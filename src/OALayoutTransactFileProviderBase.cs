@@ -377,7 +377,7 @@ namespace OA.Layout.Data.Bases
 			if (tmpEntity != null)
 				entity.ApplyIDSource = tmpEntity;
 			else
-				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 			
 			
 			// Deep load the related entity
@@ -414,9 +414,8 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// This record is saved first; the linked record is saved afterwards in the same
+			// The linked record is saved first; this record is saved afterwards in the same
 			// transaction manager.
-			Save(transactionManager, entity);
 			
 		#region OALayoutTransactFileApplyIDSource
 			// The linked record is saved when it is included and listed in innerList, or excluded
@@ -426,8 +425,10 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 		#endregion
+			Save(transactionManager, entity);
 		}	
 		#endregion
 	}
