@@ -433,23 +433,24 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save the root entity
-			Save(transactionManager, entity);
-
 			#region List<Entities.OALayoutAdd>
 			// Save: OALayoutYCL  ApplyIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OALayoutAdd"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OALayoutAdd"] == null))
 			{
-				// The root is saved before the parent, and the parent only when the type rules
+				// The parent is saved before the root, and only when the type rules
 				// allow it and it has been loaded.
 				if (entity.ApplyIDSource != null)
 				{
 					// The parent is saved under the same transaction manager as the root.
 					DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// Save the root entity
+			Save(transactionManager, entity);
 		}
 		
 		#endregion
