@@ -443,7 +443,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ItemIDSource = tmpEntity;
 				else
-					entity.ItemIDSource = DataRepository.OAApplyItemProvider.GetByID((entity.ItemID ?? (int)0));
+					entity.ItemIDSource = DataRepository.OAApplyItemProvider.GetByID(transactionManager, (entity.ItemID ?? (int)0));
 				
 				// Recurses only when deep is set and a parent was found; a missing parent stops
 				// the recursion.
@@ -484,9 +484,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider, skipping ChildTypes and InnerList
-            Save(transactionManager, entity);
-
 			#region Composite Parent
 
 			#region OAApplyItemIDSource
@@ -496,13 +493,17 @@ namespace OA.Layout.Data.Bases
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAApplyItem"] == null))
 				&& entity.ItemIDSource != null)
 			{
-				// The root is saved before the parent, so within one transaction manager both
+				// The parent is saved before the root, so within one transaction manager both
 				// saves commit or roll back together.
 				DataRepository.OAApplyItemProvider.Save(transactionManager, entity.ItemIDSource);
+				entity.ItemID = entity.ItemIDSource.ID;
 			}
 			#endregion 
 			
 			#endregion
+
+			// Save Root Entity through Provider, skipping ChildTypes and InnerList
+            Save(transactionManager, entity);
 		}
 		#endregion
 
