@@ -516,10 +516,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// This record is saved before its parent. The stored PhoneID is whatever the entity
-			// holds at this moment, not a key produced by saving the parent afterwards.
-			Save(transactionManager, entity);
-
 			#region PhoneIDSource
 			// With IncludeChildren the parent is saved only if "OAPhone" is listed in innerList.
 			// With ExcludeChildren it is saved unless it is listed.
@@ -529,9 +525,14 @@ namespace OA.Layout.Data.Bases
 				if (entity.PhoneIDSource != null)
 				{
 					DataRepository.OAPhoneProvider.Save(transactionManager, entity.PhoneIDSource);
+					entity.PhoneID = entity.PhoneIDSource.PhoneID;
 				}
 			}
 			#endregion PhoneIDSource
+
+			// This record is saved after its parent, so the stored PhoneID reflects the key the
+			// parent holds once saved.
+			Save(transactionManager, entity);
 		}
 
 		#endregion DeepSave Methods
