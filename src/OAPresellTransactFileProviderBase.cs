@@ -432,9 +432,8 @@ namespace OA.Layout.Data.Bases
 				return;
 			
 
-			// The file record is saved first, before the related parent record. That order is the
-			// reverse of the foreign key direction.
-			Save(transactionManager, entity);
+			// The file record is saved after the related parent record, following the foreign key
+			// direction.
 			
 
 
@@ -449,8 +448,11 @@ namespace OA.Layout.Data.Bases
 				// The parent is saved under the same transaction manager, so it commits or rolls
 				// back together with the file record.
 				DataRepository.OAPresellProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion
+
+			Save(transactionManager, entity);
 
 
 			
