@@ -426,10 +426,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 		
-			// Save Root Entity through Provider
-			this.Save(transactionManager, entity);
-			
-
             #region OAProjectRecIDSource
 			// IncludeChildren saves the project record only when "OAProjectRec" is listed in
 			// innerList. ExcludeChildren saves it only when it is not listed. In both cases an
@@ -441,8 +437,12 @@ namespace OA.Layout.Data.Bases
 				// This runs in the same transaction manager as the root save, so both writes share
 				// one transaction when one is supplied.
 				DataRepository.OAProjectRecProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
+
+			// Save Root Entity through Provider
+			this.Save(transactionManager, entity);
 		}
 		#endregion
 	} // End Class OAProjectRecAttachFileProviderBaseCore
