@@ -425,8 +425,6 @@ namespace OA.Layout.Data.Bases
 
 			// Save Root Entity through Provider
 			OAProjectRecTransactFileAProviderBaseCore entityProvider = this as OAProjectRecTransactFileAProviderBaseCore;
-			// The root row is saved before its parent reference is considered.
-			entityProvider.Save(transactionManager, entity);
 			
 			// Deep Save the <c>OAProjectRec</c> source
 			#region OAProjectRecSource
@@ -440,9 +438,12 @@ namespace OA.Layout.Data.Bases
 			if (entity.ApplyIDSource != null)
 			{
 				DataRepository.OAProjectRecProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
 		}
+			// The root row is saved after its parent reference is considered.
+			entityProvider.Save(transactionManager, entity);
 		}
 		#endregion
 		#endregion	
