@@ -461,9 +461,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// This entity is saved before its parent on every call, whatever deepSaveType is.
-			Save(transactionManager, entity);
-
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only if innerList has an "OAProjectRec" entry.
 			// ExcludeChildren saves it only if that entry is absent.
@@ -475,9 +472,13 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAProjectRecProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// This entity is saved after its parent on every call, whatever deepSaveType is.
+			Save(transactionManager, entity);
 		}
 		#endregion
 	}
