@@ -453,12 +453,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			#region Save PK Properties
-			// The record itself is saved before its parent. Its own row is written even when the
-			// parent is skipped by the include or exclude rule.
-			Save(transactionManager, entity);
-			#endregion 
-			
 			#region Save Source
 			// The parent is saved with IncludeChildren when its type is listed in innerList, or
 			// with ExcludeChildren when it is not.
@@ -470,9 +464,16 @@ namespace OA.Layout.Data.Bases
 					// Only the parent row is saved here, with no recursive DeepSave, so objects
 					// linked beyond the parent are not written.
 					DataRepository.OAQualityRegProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+			
+			#region Save PK Properties
+			// The record itself is saved after its parent. Its own row is written even when the
+			// parent is skipped by the include or exclude rule.
+			Save(transactionManager, entity);
+			#endregion 
 		}
 
         #endregion
