@@ -419,7 +419,7 @@ public abstract class OASafeRecordEProviderBaseCore : EntityProviderBase<OA.Layo
 				if (tmpEntity != null)
 					entity.UnitIDSource = tmpEntity;
 				else
-					entity.UnitIDSource = DataRepository.OASafeRecordDProvider.GetByUnitID(entity.UnitID ?? (int)0);
+					entity.UnitIDSource = DataRepository.OASafeRecordDProvider.GetByUnitID(transactionManager, entity.UnitID ?? (int)0);
 				
 				// Recursion continues only when deep is set and a source was found. The shared
 				// innerList limits how often a type is revisited.
