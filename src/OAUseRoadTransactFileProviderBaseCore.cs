@@ -377,8 +377,8 @@ namespace OA.Layout.Data.Bases
 
 				if (entity.ApplyIDSource == null) 
 				{
-					// This fallback lookup runs without the caller's transaction manager.
-					entity.ApplyIDSource = DataRepository.OAUseRoadProvider.GetByApplyID(entity.ApplyID);
+					// This fallback lookup runs within the caller's transaction manager.
+					entity.ApplyIDSource = DataRepository.OAUseRoadProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				}
 
 				if (deep && entity.ApplyIDSource != null)
@@ -411,8 +411,7 @@ namespace OA.Layout.Data.Bases
 				return;	
 			}
 			
-			// The file row is saved first, then its parent if the deep-save rules allow.
-			Save(transactionManager, entity);
+			// The parent is saved first if the deep-save rules allow, then the file row.
 			
 			#region OAUseRoad
 			// IncludeChildren saves the parent only when "OAUseRoad" is in innerList;
@@ -422,9 +421,11 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OAUseRoadProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}	
 			#endregion 
 			
+			Save(transactionManager, entity);
 		}
 		#endregion
 	}
