@@ -389,9 +389,9 @@ namespace OA.Layout.Data.Bases
 				}
 				else
 				{
-					// The fallback query runs outside transactionManager and sees only committed
-					// data. It may return null if no parent matches.
-					entity.AskIDSource = DataRepository.OAWorkAskProvider.GetByWorkAskID(entity.AskID ?? (int)0);
+					// The fallback query runs within transactionManager. It may return null if no
+					// parent matches.
+					entity.AskIDSource = DataRepository.OAWorkAskProvider.GetByWorkAskID(transactionManager, entity.AskID ?? (int)0);
 				}
 		
 				// The null check covers a parent that could not be found. innerList stops the
@@ -423,9 +423,8 @@ namespace OA.Layout.Data.Bases
 			if(entity == null)
 				return;
 			
-			// The file row is saved before its parent, so a new parent created in memory is not
+			// The parent is saved before the file row, so a new parent created in memory is
 			// inserted before this child.
-			Save(transactionManager, entity);
 			
 			// Save Source: OAWorkAsk
 			if (((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAWorkAsk"] != null)
@@ -435,7 +434,10 @@ namespace OA.Layout.Data.Bases
 				// Only a shallow save of the parent is done here, so its own related records are
 				// not walked.
 				DataRepository.OAWorkAskProvider.Save(transactionManager, entity.AskIDSource);
+				entity.AskID = entity.AskIDSource.WorkAskID;
 			}
+			
+			Save(transactionManager, entity);
 		}
 		#endregion	
 		
