@@ -399,7 +399,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.AssignIDSource = tmpEntity;
 				else
-					entity.AssignIDSource = DataRepository.OAWorkAssignProvider.GetByWorkAssignID(entity.AssignID ?? 0);
+					entity.AssignIDSource = DataRepository.OAWorkAssignProvider.GetByWorkAssignID(transactionManager, entity.AssignID ?? 0);
 				
 				// Recursion continues only when deep is true. The shared innerList is passed on so
 				// that the whole traversal uses one record of what has already been loaded.
@@ -426,11 +426,8 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save Root Entity through Provider
-			this.Save(transactionManager, entity);
-			
 			#region AssignIDSource
-			// The related assignment is saved after the root entity, and only when the child
+			// The related assignment is saved before the root entity, and only when the child
 			// filter permits it. Under IncludeChildren the "OAWorkAssign" key must be present in
 			// innerList. Under ExcludeChildren it must be absent.
 			if (((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAWorkAssign"] != null)
@@ -440,8 +437,12 @@ namespace OA.Layout.Data.Bases
 				// Runs under the same transactionManager as the root save, so both saves share its
 				// transaction when one is given.
 				DataRepository.OAWorkAssignProvider.Save(transactionManager, entity.AssignIDSource);
+				entity.AssignID = entity.AssignIDSource.WorkAssignID;
 			}
 			#endregion
+			
+			// Save Root Entity through Provider
+			this.Save(transactionManager, entity);
 
 		}
 		
