@@ -426,9 +426,8 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// The attachment itself is always saved first, whatever deepSaveType says. Its parent
-			// plan is saved afterwards only when the conditions below hold.
-			Save(transactionManager, entity);
+			// The parent plan is saved first, only when the conditions below hold. The attachment
+			// itself is always saved afterwards, whatever deepSaveType says.
 
 			#region PalnIDSource
 			// With IncludeChildren the parent is saved only when "OAWorkPlan" is listed in
@@ -439,8 +438,11 @@ namespace OA.Layout.Data.Bases
 				&& entity.PalnIDSource != null)
 			{			
 				DataRepository.OAWorkPlanProvider.Save(transactionManager, entity.PalnIDSource);
+				entity.PalnID = entity.PalnIDSource.WorkPlanID;
 			}
 			#endregion 	
+
+			Save(transactionManager, entity);
 
 		}		
 		#endregion
