@@ -430,9 +430,7 @@ namespace OA.Layout.Data.Bases
 				return;	
 			}
 			
-			// The file record is saved before its parent; the parent save below depends on the
-			// deep-save rules.
-			Save(transactionManager, entity);
+			// The parent is saved first when the deep-save rules allow it, then the file record.
 			
 			#region OAWorkReport
 			// IncludeChildren saves the parent only when "OAWorkReport" is listed in innerList;
@@ -442,8 +440,11 @@ namespace OA.Layout.Data.Bases
 				&& entity.ReportIDSource != null)
 			{
 				DataRepository.OAWorkReportProvider.Save(transactionManager, entity.ReportIDSource);
+				entity.ReportID = entity.ReportIDSource.WorkReportID;
 			}	
 			#endregion 
+			
+			Save(transactionManager, entity);
 			
 		}
 		#endregion
