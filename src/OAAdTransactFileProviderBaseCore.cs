@@ -381,7 +381,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 
 				// Recursion continues only when deep is set and a parent was found.
 				if (deep && entity.ApplyIDSource != null)

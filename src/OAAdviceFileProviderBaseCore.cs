@@ -227,8 +227,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			Save(transactionManager, entity);
-
 			#region AdviceIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAAdvice"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAAdvice"] == null))
@@ -236,9 +234,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.AdviceIDSource != null)
 				{
 					DataRepository.OAAdviceProvider.Save(transactionManager, entity.AdviceIDSource);
+					entity.AdviceID = entity.AdviceIDSource.AdviceID;
 				}
 			}
 			#endregion
+
+			Save(transactionManager, entity);
 		}
 
 		#endregion DeepSave Methods

@@ -411,7 +411,7 @@ namespace OA.Layout.Data.Bases
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OACompleteRecProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OACompleteRecProvider.GetByApplyID(transactionManager, entity.ApplyID);
 
 				// Recursion goes into the parent only when deep is set and a parent was found.
 				if (deep && entity.ApplyIDSource != null)

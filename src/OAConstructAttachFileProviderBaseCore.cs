@@ -435,7 +435,7 @@ namespace OA.Layout.Data.Bases
 					if (tmpEntity != null)
 						entity.ApplyIDSource = tmpEntity;
 					else
-						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// The recursive deep load sits inside the empty-parent branch, so it runs only for
 				// a parent attached by this call.
@@ -477,9 +477,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider
-			this.Save(transactionManager, entity);
-
 			#region Composite Parent Properties
 			// && binds tighter than ||: the parent is saved when it is listed under
 			// IncludeChildren, or when it is not listed under ExcludeChildren.
@@ -487,13 +484,17 @@ namespace OA.Layout.Data.Bases
 			{
 				if (entity.ApplyIDSource != null)
 				{
-					// The parent is saved after the attachment row, so it is not written before
-					// the root entity; the same transaction manager keeps both saves in one
+					// The parent is saved before the attachment row, which then takes its key;
+					// the same transaction manager keeps both saves in one
 					// transaction when one is supplied.
 					DataRepository.OAConstructLicenseProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// Save Root Entity through Provider
+			this.Save(transactionManager, entity);
 		}
 		#endregion 
 		

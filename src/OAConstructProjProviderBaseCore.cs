@@ -449,7 +449,7 @@ namespace OA.Layout.Data.Bases
 					{
 						// The database is queried only when no tracked instance exists, using the
 						// same zero fallback for a null ApplyID.
-						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
+						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
 					}
 					
 					#region If Deep Load
@@ -487,23 +487,24 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 		
-			// Save Root Entity through Provider
-			Save(transactionManager, entity);
-			
 			#region OAConstructLicense
 			// With IncludeChildren the license is saved only if it is listed; with ExcludeChildren
 			// it is saved only if it is not listed.
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAConstructLicense"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAConstructLicense"] == null))
 			{
-				// The root has already been saved before its linked license, so the license save
-				// sees the root's stored state.
+				// The linked license is saved before the root, so the root takes the license's
+				// stored key.
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAConstructLicenseProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// Save Root Entity through Provider
+			Save(transactionManager, entity);
 			
 		}	
 		#endregion

@@ -398,7 +398,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
                     entity.ApplyIDSource = tmpEntity;
                 else
-                    entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+                    entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				#region List<OAConstructTransactFile>
 				// Recursing with the shared innerList lets CanDeepLoad stop circular loading.
@@ -442,9 +442,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// The transaction file is saved before its OAConstructLicense parent.
-			Save(transactionManager, entity);
-						
 			// With IncludeChildren the parent is saved only if OAConstructLicense is in
 			// innerList. With ExcludeChildren it is saved only if it is not listed.
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAConstructLicense"] != null)
@@ -455,9 +452,13 @@ namespace OA.Layout.Data.Bases
 				{
 					// A plain Save is used, so the parent's own relations are not cascaded.
 					DataRepository.OAConstructLicenseProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 					
 				}
 			}
+
+			// The transaction file is saved after its OAConstructLicense parent.
+			Save(transactionManager, entity);
 			
 			
 		}

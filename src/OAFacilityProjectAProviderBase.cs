@@ -402,7 +402,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 			
 				// Recursion continues into the parent only for a deep load and only if a parent
 				// was found. The same innerList is passed on, so the depth rules carry through the

@@ -423,8 +423,8 @@ namespace OA.Layout.Data.Bases
 				else
 				{
 					// Reached only on a cache miss; it uses the same 0 substitute for a null
-					// ApplyID and runs without the caller's transaction.
-					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID((entity.ApplyID.HasValue) ? entity.ApplyID.Value : (int)0);
+					// ApplyID and runs within the caller's transaction.
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, (entity.ApplyID.HasValue) ? entity.ApplyID.Value : (int)0);
 				}
 				
 				if (deep && entity.ApplyIDSource != null)

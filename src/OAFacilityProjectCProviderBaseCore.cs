@@ -394,7 +394,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 
 				// Recursion continues through the parent provider only when deep is set and a
 				// parent was found. The same innerList is passed along, which limits repeated

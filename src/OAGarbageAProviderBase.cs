@@ -388,7 +388,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID((System.Int32)(entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, (System.Int32)(entity.ApplyID ?? (int)0));
 			
 				// Recursion into the parent happens only when deep is set, and the same innerList
 				// is shared with it.

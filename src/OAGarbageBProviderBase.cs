@@ -420,7 +420,7 @@ namespace OA.Layout.Data.Bases
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 
 				// Recursion continues into the parent only when deep is set and a parent was
 				// found.

@@ -407,7 +407,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID((System.Int32)(entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, (System.Int32)(entity.ApplyID ?? (int)0));
 			
 				// Recursion into the parent happens only when deep is set. The same innerList is
 				// passed down, so the parent's own load checks share it.

@@ -422,7 +422,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
                     entity.ApplyIDSource = tmpEntity;
                 else
-                    entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+                    entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				#region List<OAGreenbeltB>
 				// The recursion passes the same innerList, which is how CanDeepLoad can limit
@@ -468,9 +468,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// This record is saved before its parent, whatever the deepSaveType.
-			Save(transactionManager, entity);
-						
 			// IncludeChildren saves the parent only if OAGreenbelt is present in innerList.
 			// ExcludeChildren saves it only if OAGreenbelt is absent. Any other type skips it.
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAGreenbelt"] != null)
@@ -481,9 +478,13 @@ namespace OA.Layout.Data.Bases
 				{
 					// The parent gets a plain Save, not a DeepSave, so the cascade stops here.
 					DataRepository.OAGreenbeltProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 					
 				}
 			}
+
+			// This record is saved after its parent, whatever the deepSaveType.
+			Save(transactionManager, entity);
 			
 			
 		}

@@ -413,7 +413,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(entity.ApplyID == null?(int)0:entity.ApplyID.Value);
+				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID == null?(int)0:entity.ApplyID.Value);
 				
 				if (deep && entity.ApplyIDSource != null)
 				{

@@ -420,7 +420,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 				
 				// Recursion continues into the parent only when deep is true and a parent was
 				// actually found.

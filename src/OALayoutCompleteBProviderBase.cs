@@ -433,7 +433,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-				entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(entity.ApplyID);
+				entity.ApplyIDSource = DataRepository.OALayoutCompleteProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// The recursive load gets the same innerList, which lets CanDeepLoad stop cycles
 				// back to types already processed.

@@ -408,7 +408,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// Recursion goes on only when deep is true and a parent was found, passing the
 				// same settings down.
@@ -444,10 +444,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// The row itself is always saved first, whatever deepSaveType says; only the parent
-			// application save depends on the flags.
-			this.Save(transactionManager, entity);
-			
 			#region OALayoutLicence
             // IncludeChildren saves the parent only when it is named in innerList, and
             // ExcludeChildren saves it only when it is not named; any other deepSaveType skips it.
@@ -458,9 +454,14 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
             }
 			#endregion 
+
+			// The row itself is always saved, after its parent, whatever deepSaveType says; only the parent
+			// application save depends on the flags.
+			this.Save(transactionManager, entity);
 		}
 		#endregion
 		#endregion

@@ -221,8 +221,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			Save(transactionManager, entity);
-
 			#region ApplyIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OALayoutLicence"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OALayoutLicence"] == null))
@@ -230,9 +228,12 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OALayoutLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			Save(transactionManager, entity);
 		}
 
 		#endregion DeepSave Methods

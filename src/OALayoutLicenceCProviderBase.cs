@@ -430,7 +430,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// Recurses only for deep loads where a parent was found.
 				if (deep && entity.ApplyIDSource != null)
@@ -470,9 +470,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider, skipping ChildTypes and InnerList
-            Save(transactionManager, entity);
-
 			#region Composite Parent
 
 			#region OALayoutLicenceApplyIDSource
@@ -482,12 +479,16 @@ namespace OA.Layout.Data.Bases
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OALayoutLicence"] == null))
 				&& entity.ApplyIDSource != null)
 			{
-				// Runs after the root save, using the same transaction manager.
+				// Runs before the root save, using the same transaction manager.
 				DataRepository.OALayoutLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
 			
 			#endregion
+
+			// Save Root Entity through Provider, skipping ChildTypes and InnerList
+            Save(transactionManager, entity);
 		}
 		#endregion
 

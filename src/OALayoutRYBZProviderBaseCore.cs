@@ -488,7 +488,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID((entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, (entity.ApplyID ?? (int)0));
 
 				if (deep && entity.ApplyIDSource != null)
 				{

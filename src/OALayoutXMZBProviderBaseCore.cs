@@ -462,7 +462,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID((entity.ApplyID ?? 0));
+					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, (entity.ApplyID ?? 0));
 				
 				// Recurses only for a deep load that found a parent, passing the same childTypes
 				// and innerList down.
@@ -497,9 +497,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// The entity itself is saved before the OALayoutAdd it references.
-			Save(transactionManager, entity);
-			
 			#region OALayoutAddSource
 			// && binds tighter than ||. IncludeChildren saves the parent only when innerList has
 			// "OALayoutAdd"; ExcludeChildren saves it only when that key is absent. innerList is
@@ -511,9 +508,13 @@ namespace OA.Layout.Data.Bases
 				{
 					// Nothing is saved when no parent is attached.
 					DataRepository.OALayoutAddProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// The entity itself is saved after the OALayoutAdd it references.
+			Save(transactionManager, entity);
 			
 		}		
 		#endregion

@@ -403,7 +403,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 				    entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 				
 				// Recursion stops when no parent was found.
 				if (deep && entity.ApplyIDSource != null)

@@ -432,9 +432,9 @@ namespace OA.Layout.Data.Bases
 				}
 				else
 				{
-					// Only reached when the cache has no parent; the lookup runs without the
+					// Only reached when the cache has no parent; the lookup runs within the
 					// caller's transaction manager.
-					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OALayoutLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				}
 				
 				// Recursion passes the same innerList so types already loaded in this graph are
@@ -469,10 +469,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// The child row is saved before its parent reference, so the parent is not saved first
-			// here.
-			Save(transactionManager, entity);
-					
 			// ApplyIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OALayoutLicence"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OALayoutLicence"] == null))
@@ -482,8 +478,13 @@ namespace OA.Layout.Data.Bases
 					// Only a Save of the parent is made; it is not deep saved, so the parent's own
 					// references are left alone.
 					DataRepository.OALayoutLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
+
+			// The child row is saved after its parent reference, so it takes the saved parent's
+			// key.
+			Save(transactionManager, entity);
 		}
 		#endregion	
 	}

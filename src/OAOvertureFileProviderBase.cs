@@ -383,7 +383,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.OvertureIDSource = tmpEntity;
 				else
-					entity.OvertureIDSource = DataRepository.OAOvertureProvider.GetByOvertureID(entity.OvertureID ?? 0);
+					entity.OvertureIDSource = DataRepository.OAOvertureProvider.GetByOvertureID(transactionManager, entity.OvertureID ?? 0);
 
 				// Recursion goes a level deeper only when deep loading was requested and a parent
 				// exists, sharing innerList across levels.
@@ -418,9 +418,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			
 
-			// The file record is persisted before its related overture record.
-			Save(transactionManager, entity);
-			
 
 
 			#region List<OAOverture>
@@ -434,8 +431,12 @@ namespace OA.Layout.Data.Bases
 				// The same transaction manager is used, so the parent save shares the file
 				// record's transaction.
 				DataRepository.OAOvertureProvider.Save(transactionManager, entity.OvertureIDSource);
+				entity.OvertureID = entity.OvertureIDSource.OvertureID;
 			}
 			#endregion
+
+			// The file record is persisted after its related overture record.
+			Save(transactionManager, entity);
 
 
 			

@@ -486,7 +486,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.PhoneIDSource = tmpEntity;
 				else
-					entity.PhoneIDSource = DataRepository.OAPhoneProvider.GetByPhoneID((entity.PhoneID ?? (int)0));
+					entity.PhoneIDSource = DataRepository.OAPhoneProvider.GetByPhoneID(transactionManager, (entity.PhoneID ?? (int)0));
 
 				if (deep && entity.PhoneIDSource != null)
 				{

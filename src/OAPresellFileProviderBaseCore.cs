@@ -432,7 +432,7 @@ namespace OA.Layout.Data.Bases
 				{
 					// Fetches by ApplyID, with null mapped to 0; a miss leaves ApplyIDSource null,
 					// and the deep step below is then skipped.
-					entity.ApplyIDSource = DataRepository.OAPresellProvider.GetByApplyID(entity.ApplyID ?? 0);
+					entity.ApplyIDSource = DataRepository.OAPresellProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				}
 
 				if(deep && entity.ApplyIDSource != null)
@@ -499,10 +499,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save Root Entity through Provider, passing only the Root Entity 
-			// but NOT its Child Collections
-			Save(transactionManager, entity);
-	
 			#region OAPresellSource
 			// Include saves OAPresell only when it is listed in innerList, and Exclude only when
 			// it is not; innerList must be non-null.
@@ -511,11 +507,16 @@ namespace OA.Layout.Data.Bases
 			{
 				if (entity.ApplyIDSource != null)
 				{
-					// Runs after the root save and uses the same transaction manager.
+					// Runs before the root save and uses the same transaction manager.
 					DataRepository.OAPresellProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// Save Root Entity through Provider, passing only the Root Entity 
+			// but NOT its Child Collections
+			Save(transactionManager, entity);
 		}
 		#endregion	
 	} // end class

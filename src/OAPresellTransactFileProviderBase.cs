@@ -397,7 +397,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAPresellProvider.GetByApplyID(entity.ApplyID ?? 0);
+					entity.ApplyIDSource = DataRepository.OAPresellProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 
 				// Recursion continues only when deep loading was requested and a parent was
 				// actually found. The shared innerList is passed along to the next level.

@@ -435,7 +435,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 				    entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 				
 				// Recursion only follows a parent that was found, so a missing parent ends the
 				// walk here.
@@ -467,24 +467,25 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save the root entity
-			Save(transactionManager, entity);
-
 			#region List<Entities.OAPrivateHouse>
 			// Save: OAPrivateHouseCommon  ApplyIDSource
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["OAPrivateHouse"] != null)
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAPrivateHouse"] == null))
 			{
-				// The root entity is saved before its parent; the parent is saved only when loaded
+				// The root entity is saved after its parent; the parent is saved only when loaded
 				// and when the type rules allow it.
 				if (entity.ApplyIDSource != null)
 				{
 					// The parent is saved under the same transaction manager, so both writes share
 					// its outcome.
 					DataRepository.OAPrivateHouseProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// Save the root entity
+			Save(transactionManager, entity);
 		}
 		
 		#endregion

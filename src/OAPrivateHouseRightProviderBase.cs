@@ -420,7 +420,7 @@ namespace OA.Layout.Data.Bases
 			if (tmpEntity != null)
 				entity.ApplyIDSource = tmpEntity;
 			else
-				entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+				entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 			
 			
 			// Deep load the related entity
@@ -457,10 +457,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// This record is saved before its linked record, so the linked save below runs only
-			// after it.
-			Save(transactionManager, entity);
-			
 		#region OAPrivateHouseRightApplyIDSource
 			// The linked record is saved when children are included and its type is in innerList,
 			// or when children are excluded and it is not; it is also skipped when nothing is
@@ -470,8 +466,13 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OAPrivateHouseProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 		#endregion
+
+			// This record is saved after its linked record, so it takes the linked record's
+			// key.
+			Save(transactionManager, entity);
 		}	
 		#endregion
 	}

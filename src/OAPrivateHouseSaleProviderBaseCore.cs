@@ -417,7 +417,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(entity.ApplyID??default(int));
+					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID??default(int));
 		
 				// Recursion happens only when deep is true and a parent was found. innerList is
 				// passed on so the rules for child types carry through the nested loads.
@@ -452,9 +452,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save Root Entity through Provider
-			this.Save(transactionManager, entity);
-
 			#region ApplyIDSource
 			// With IncludeChildren the parent is saved only when "OAPrivateHouse" is listed in
 			// innerList; with ExcludeChildren it is saved only when it is not listed. A null
@@ -464,8 +461,12 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)			
 			{
 				DataRepository.OAPrivateHouseProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}	
 			#endregion 
+
+			// Save Root Entity through Provider
+			this.Save(transactionManager, entity);
 		}	
 		#endregion
 		

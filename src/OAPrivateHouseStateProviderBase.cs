@@ -468,12 +468,12 @@ namespace OA.Layout.Data.Bases
 				// provider call below.
 				pkItems[0] = entity.ApplyID.HasValue ? entity.ApplyID.Value : (int)0;
 				// The tracked cache is tried first, so a house already in memory is reused rather
-				// than queried. The provider call runs without the transaction manager.
+				// than queried. The provider call runs within the transaction manager.
 				OA.Layout.Entities.OAPrivateHouse tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAPrivateHouse>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAPrivateHouse), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(entity.ApplyID.HasValue ? entity.ApplyID.Value : (int)0);
+					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID.HasValue ? entity.ApplyID.Value : (int)0);
 					
 				// Recursion into the house happens only for a deep load and only when a house was
 				// found.
@@ -517,9 +517,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			// save the root entity
-			Save(transactionManager, entity);
-					
 			#region ApplyIDSource
 			// With IncludeChildren, the linked house is saved only when "OAPrivateHouse" is listed
 			// in innerList. With ExcludeChildren, it is saved only when that name is not listed.
@@ -528,11 +525,15 @@ namespace OA.Layout.Data.Bases
 				|| (deepSaveType == DeepSaveType.ExcludeChildren && innerList["OAPrivateHouse"] == null))
 				&& entity.ApplyIDSource != null)
 			{
-				// The root row is saved before the linked house, and both use the same transaction
+				// The root row is saved after the linked house, and both use the same transaction
 				// manager.
 				DataRepository.OAPrivateHouseProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
+
+			// save the root entity
+			Save(transactionManager, entity);
 	    		
 		}
 		#endregion

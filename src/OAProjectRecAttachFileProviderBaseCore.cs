@@ -395,7 +395,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(entity.ApplyID ?? default(System.Int32));
+					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, entity.ApplyID ?? default(System.Int32));
 			
 				if (deep && entity.ApplyIDSource != null)
 				{

@@ -393,7 +393,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID((System.Int32?)entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, (System.Int32?)entity.ApplyID ?? (int)0);
 				// Recursion passes on the same innerList, and that list is what CanDeepLoad
 				// consults to limit traversal of the object graph.
 				if (deep && entity.ApplyIDSource != null)

@@ -433,7 +433,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				// The recursive load runs only when deep is true and a parent was found. It passes
 				// on the same filters and innerList.
 				if (deep && entity.ApplyIDSource != null) 

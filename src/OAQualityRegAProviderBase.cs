@@ -426,7 +426,7 @@ namespace OA.Layout.Data.Bases
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAQualityRegProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAQualityRegProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				// Recursion passes the same innerList along, which lets CanDeepLoad in the
 				// parent's provider see which types have already been visited.
 				if (deep && entity.ApplyIDSource != null)

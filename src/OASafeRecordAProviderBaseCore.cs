@@ -360,7 +360,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID((System.Int32?)entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, (System.Int32?)entity.ApplyID ?? (int)0);
 				// The same innerList travels down the recursion and limits how far CanDeepLoad
 				// lets it go.
 				if (deep && entity.ApplyIDSource != null)
@@ -390,9 +390,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider
-			Save(transactionManager, entity);
-
 			// Deep Save the <c>OASafeRecord</c> source
 			#region OASafeRecordSource
 			if (((deepSaveType == DeepSaveType.IncludeChildren) &&
@@ -404,9 +401,13 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OASafeRecordProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// Save Root Entity through Provider
+			Save(transactionManager, entity);
 		}
 		#endregion
 		#endregion

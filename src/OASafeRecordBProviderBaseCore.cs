@@ -460,7 +460,7 @@ namespace OA.Layout.Data.Bases
 				{
 					// The cache missed, so the parent is fetched by its ApplyID; a null ApplyID
 					// again becomes 0, and a miss can leave ApplyIDSource null.
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(entity.ApplyID ?? 0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				}
 
 				if(deep && entity.ApplyIDSource != null)
@@ -527,10 +527,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// Save Root Entity through Provider, passing only the Root Entity 
-			// but NOT its Child Collections
-			Save(transactionManager, entity);
-	
 			#region OASafeRecordSource
 			// Include saves the parent only when OASafeRecord appears in innerList, and Exclude
 			// only when it does not; innerList is read here without a null check.
@@ -539,12 +535,17 @@ namespace OA.Layout.Data.Bases
 			{
 				if (entity.ApplyIDSource != null)
 				{
-					// The root row is saved first, and the parent is saved after it in the same
+					// The parent is saved first, and the root row after it in the same
 					// transaction manager.
 					DataRepository.OASafeRecordProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion 
+
+			// Save Root Entity through Provider, passing only the Root Entity 
+			// but NOT its Child Collections
+			Save(transactionManager, entity);
 		}
 		#endregion	
 	} // end class

@@ -382,7 +382,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// Recursion into the parent's own relations happens only when deep is true and a
 				// parent was actually found.
@@ -409,8 +409,6 @@ namespace OA.Layout.Data.Bases
 		{
 		// A null entity saves nothing.
 		if (entity == null) return;
-		// This entity is saved before its parent, within the same transaction manager.
-		Save(transactionManager, entity);
 		#region OASafeRecordIDSource
 			// IncludeChildren saves the parent only when "OASafeRecord" is listed in innerList.
 			// ExcludeChildren saves it only when it is not listed. In both cases the parent must
@@ -420,8 +418,12 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OASafeRecordProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 		#endregion
+
+		// This entity is saved after its parent, within the same transaction manager.
+		Save(transactionManager, entity);
 		}
 		#endregion
 	} // end class

@@ -399,7 +399,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// Recursion into the parent happens only for deep loads, and only when a parent
 				// was found.
@@ -437,9 +437,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 			
-			// This entity is saved before its parent and its children. That way its UnitID is set
-			// before it is copied into each child below.
-			Save(transactionManager, entity);
 			#region ApplyIDSource
 			// IncludeChildren saves the parent only when its type name is listed in innerList.
 			// ExcludeChildren saves it only when the name is absent. The same rule applies to the
@@ -449,8 +446,13 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OASafeRecordProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion
+
+			// This entity is saved after its parent and before its children. That way its UnitID
+			// is set before it is copied into each child below.
+			Save(transactionManager, entity);
 			
 			#region OASafeRecordECollection
 			if ((deepSaveType == DeepSaveType.IncludeChildren && innerList["List<OASafeRecordE>"] != null)

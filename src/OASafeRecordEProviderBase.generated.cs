@@ -448,9 +448,6 @@ public abstract class OASafeRecordEProviderBaseCore : EntityProviderBase<OA.Layo
 			if (entity == null)
 				return;
 				
-			// save the entity object
-			Save(transactionManager, entity);
-				
 			#region OASafeRecordD
 			// Include saves the related record only when its type name is in innerList, and
 			// Exclude saves it only when the name is absent. A null UnitIDSource is never saved.
@@ -459,8 +456,12 @@ public abstract class OASafeRecordEProviderBaseCore : EntityProviderBase<OA.Layo
 				&& entity.UnitIDSource != null)
 			{
 				DataRepository.OASafeRecordDProvider.Save(transactionManager, entity.UnitIDSource);
+				entity.UnitID = entity.UnitIDSource.UnitID;
 			}
 			#endregion 
+
+			// save the entity object
+			Save(transactionManager, entity);
 			
 		}
 		#endregion

@@ -491,7 +491,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(entity.ApplyID.GetValueOrDefault());
+					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID.GetValueOrDefault());
 				
 				// Recursion passes on the same innerList, which is the shared list that the
 				// deep-load rules consult for circular references between the two types.
@@ -540,10 +540,6 @@ namespace OA.Layout.Data.Bases
 			}
 			
 			
-			// This row is saved before its parent. Any key the parent gets during its own save is
-			// therefore not seen by this save.
-			Save(transactionManager, entity);
-			
 			#region OAUseLicenceIDSource
 			// The parent is saved when Include mode names "OAUseLicence" in innerList, or when
 			// Exclude mode leaves it out. It is also skipped when no parent is attached.
@@ -552,8 +548,13 @@ namespace OA.Layout.Data.Bases
 				&& entity.ApplyIDSource != null)
 			{
 				DataRepository.OAUseLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+				entity.ApplyID = entity.ApplyIDSource.ApplyID;
 			}
 			#endregion 
+
+			// This row is saved after its parent, with the key the parent got during its own
+			// save.
+			Save(transactionManager, entity);
 		}
 		
 		#endregion

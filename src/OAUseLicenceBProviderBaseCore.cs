@@ -422,7 +422,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				// Recursion into the parent happens only when deep is true and a parent was
 				// actually found. The same childTypes and innerList are passed on unchanged.
 				if (deep && entity.ApplyIDSource != null) 
@@ -450,10 +450,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// The entity itself is always saved first, before its parent. This happens regardless
-			// of deepSaveType.
-			Save(transactionManager, entity);
-
 			#region ApplyIDSource
 			// With IncludeChildren, the parent is saved only if innerList contains "OAUseLicence".
 			// With ExcludeChildren, it is saved only if innerList lacks that entry.
@@ -465,9 +461,14 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAUseLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// The entity itself is always saved, after its parent. This happens regardless
+			// of deepSaveType.
+			Save(transactionManager, entity);
 		}
 		#endregion
 	}

@@ -382,7 +382,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(entity.ApplyID ?? 0);
+					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				if (deep && entity.ApplyIDSource != null)
 				{
@@ -413,9 +413,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 			
-			// The entity itself is always saved first, before its related source.
-			Save(transactionManager, entity);
-			
 			#region ApplyIDSource
 			// IncludeChildren saves the source only when its type name is listed; ExcludeChildren
 			// saves it only when the name is absent. Other save types skip it.
@@ -425,9 +422,13 @@ namespace OA.Layout.Data.Bases
 				if (entity.ApplyIDSource != null)
 				{
 					DataRepository.OAUseLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// The entity itself is always saved, after its related source.
+			Save(transactionManager, entity);
 		}
 		#endregion DeepLoad Methods
 	} // end class

@@ -401,7 +401,7 @@ namespace OA.Layout.Data.Bases
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAUseRoadProvider.GetByApplyID(entity.ApplyID);
+					entity.ApplyIDSource = DataRepository.OAUseRoadProvider.GetByApplyID(transactionManager, entity.ApplyID);
 				
 				// Recursion goes on only when deep is true and a parent was found; a missing
 				// parent row simply leaves ApplyIDSource null.
@@ -439,10 +439,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// The attachment is saved before its parent, so the attachment's own row is written
-			// even if the parent save is skipped or fails afterwards.
-			Save(transactionManager, entity);
-						
 			#region OAUseRoad
 			// IncludeChildren saves the parent only when "OAUseRoad" is listed in innerList;
 			// ExcludeChildren saves it only when it is not.
@@ -452,12 +448,16 @@ namespace OA.Layout.Data.Bases
 				// Composite Parent Property
 				if (entity.ApplyIDSource != null) 
 				{
-					// Only the parent object is saved here, and ApplyID is not set from it, so the
-					// business layer has to keep ApplyID and ApplyIDSource consistent.
+					// Only the parent object is saved here, and ApplyID is then set from it.
 					DataRepository.OAUseRoadProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// The attachment is saved after its parent, and its own row is written even if the
+			// parent save is skipped.
+			Save(transactionManager, entity);
 			
 		}
 		#endregion

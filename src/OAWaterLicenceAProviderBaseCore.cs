@@ -415,7 +415,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// Recursion continues into the parent only for a deep load and only when a parent
 				// was actually found; innerList is passed on unchanged.
@@ -462,9 +462,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 				
-			// Save Root Entity through Provider
-			Save(transactionManager, entity);
-
 			#region OAWaterLicence _ApplyIDSource
 			// The parent is saved either when children are included and "OAWaterLicence" appears
 			// in innerList, or when children are excluded and it does not appear there. innerList
@@ -479,9 +476,13 @@ namespace OA.Layout.Data.Bases
 					// The parent is saved through its own provider within the same transaction
 					// manager.
 					DataRepository.OAWaterLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion ApplyIDSource
+
+			// Save Root Entity through Provider
+			Save(transactionManager, entity);
 		
 		}
 		

@@ -419,7 +419,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
 				
 				// The parent's own relations are loaded only when deep is true and a parent was
 				// found. The same include/exclude settings and innerList are passed down.
@@ -463,10 +463,6 @@ namespace OA.Layout.Data.Bases
 			if (entity == null)
 				return;
 
-			// This entity is saved before its parent application, so its ApplyID is written with
-			// whatever value it holds at this point.
-			Save(transactionManager, entity);
-			
 			#region OAWaterLicence
 			// In Include mode the parent is saved only when "OAWaterLicence" is listed in
 			// innerList. In Exclude mode it is saved only when it is not listed.
@@ -479,9 +475,14 @@ namespace OA.Layout.Data.Bases
 					// Only an already attached parent is saved. A null ApplyIDSource is not loaded
 					// or created here.
 					DataRepository.OAWaterLicenceProvider.Save(transactionManager, entity.ApplyIDSource);
+					entity.ApplyID = entity.ApplyIDSource.ApplyID;
 				}
 			}
 			#endregion
+
+			// This entity is saved after its parent application, so its ApplyID is written with
+			// the saved parent's key.
+			Save(transactionManager, entity);
 			
 		}
 		#endregion

@@ -394,7 +394,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
 					entity.PalnIDSource = tmpEntity;
 				else
-					entity.PalnIDSource = DataRepository.OAWorkPlanProvider.GetByWorkPlanID(entity.PalnID ?? 0);
+					entity.PalnIDSource = DataRepository.OAWorkPlanProvider.GetByWorkPlanID(transactionManager, entity.PalnID ?? 0);
 			
 				//Deep load child collections  
 				if (deep && entity.PalnIDSource != null)

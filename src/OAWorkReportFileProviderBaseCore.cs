@@ -395,9 +395,9 @@ namespace OA.Layout.Data.Bases
 
 				if (entity.ReportIDSource == null) 
 				{
-					// Outside the caller's transaction, since no transaction manager is passed to
+					// Inside the caller's transaction, since its transaction manager is passed to
 					// this lookup.
-					entity.ReportIDSource = DataRepository.OAWorkReportProvider.GetByWorkReportID(entity.ReportID ?? 0);
+					entity.ReportIDSource = DataRepository.OAWorkReportProvider.GetByWorkReportID(transactionManager, entity.ReportID ?? 0);
 				}
 
 				if (deep && entity.ReportIDSource != null)
