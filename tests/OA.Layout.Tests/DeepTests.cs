@@ -59,6 +59,8 @@ namespace OA.Layout.Tests
 			DataRepository.OAUseRoadAttachFileProvider.DeepSave(null, file, DeepSaveType.IncludeChildren, typeof(OAUseRoad));
 			Assert.Equal(EntityState.Unchanged, file.ApplyIDSource.EntityState);
 			Assert.NotNull(DataRepository.OAUseRoadProvider.GetByApplyID(file.ApplyIDSource.ApplyID));
+			// The parent is saved first and the row is stored with its new key.
+			Assert.Equal(file.ApplyIDSource.ApplyID, DataRepository.OAUseRoadAttachFileProvider.GetByID(file.ID).ApplyID);
 		}
 
 		[Fact]
@@ -85,6 +87,26 @@ namespace OA.Layout.Tests
 			Assert.Equal(saved.ApplyID, file.ApplyIDSource.ApplyID);
 			Assert.Equal(2, file.ApplyIDSource.OAAdAttachFileCollection.Count);
 			Assert.Null(file.ApplyIDSource.OAAdAttachFileCollection[0].ApplyIDSource);
+		}
+
+		[Fact]
+		public void DeepLoad_in_a_transaction_finds_a_parent_written_in_it()
+		{
+			TransactionManager tm = DataRepository.CreateTransaction();
+			tm.BeginTransaction();
+			try
+			{
+				OAAdAttachFile file = new OAAdAttachFile { FileName = "tx.doc" };
+				file.ApplyIDSource = new OAAd { InstanceName = "tx" };
+				DataRepository.OAAdAttachFileProvider.DeepSave(tm, file, DeepSaveType.IncludeChildren, typeof(OAAd));
+				OAAdAttachFile read = DataRepository.OAAdAttachFileProvider.GetByID(tm, file.ID);
+				DataRepository.OAAdAttachFileProvider.DeepLoad(tm, read, false, DeepLoadType.IncludeChildren, typeof(OAAd));
+				Assert.Equal(file.ApplyIDSource.ApplyID, read.ApplyIDSource.ApplyID);
+			}
+			finally
+			{
+				tm.Rollback();
+			}
 		}
 
 		[Fact]
