@@ -5,7 +5,7 @@ using Xunit;
 
 namespace OA.Layout.Tests
 {
-	/// <summary>J6 DeepLoad and J7 DeepSave, on OAAd and its files.</summary>
+	/// <summary>DeepLoad and DeepSave, on OAAd and its files.</summary>
 	public class DeepTests
 	{
 		public DeepTests() { TestHost.Configure(); }
@@ -53,7 +53,6 @@ namespace OA.Layout.Tests
 		[Fact]
 		public void DeepSave_with_IncludeChildren_saves_a_listed_parent_of_a_child()
 		{
-			// One of the seven blocks that tested the type the wrong way round.
 			OAUseRoadAttachFile file = new OAUseRoadAttachFile { FileName = "road.doc" };
 			file.ApplyIDSource = new OAUseRoad { InstanceName = "road" };
 			DataRepository.OAUseRoadAttachFileProvider.DeepSave(null, file, DeepSaveType.IncludeChildren, typeof(OAUseRoad));

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace OA.Layout.Tests
 {
-	/// <summary>J4: every entity provider DataRepository hands out, against MariaDB.</summary>
+	/// <summary>Every entity provider DataRepository hands out, against MariaDB.</summary>
 	public class EveryProviderTests
 	{
 		public EveryProviderTests() { TestHost.Configure(); }

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace OA.Layout.Tests
 {
-	/// <summary>J5 filtered queries, with the paging bounds and empty results they rest on.</summary>
+	/// <summary>Filtered queries, with the paging bounds and empty results they rest on.</summary>
 	public class QueryTests
 	{
 		public QueryTests() { TestHost.Configure(); }

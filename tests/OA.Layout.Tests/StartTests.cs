@@ -8,7 +8,7 @@ using Xunit;
 
 namespace OA.Layout.Tests
 {
-	/// <summary>J1 start and J2 connections.</summary>
+	/// <summary>Start and connections.</summary>
 	public class StartTests
 	{
 		public StartTests() { TestHost.Configure(); }

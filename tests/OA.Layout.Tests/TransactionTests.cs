@@ -4,7 +4,7 @@ using Xunit;
 
 namespace OA.Layout.Tests
 {
-	/// <summary>J3 transactions, J8 entity tracking, and the EntityState rules Save rests on.</summary>
+	/// <summary>Transactions, entity tracking, and the EntityState rules Save rests on.</summary>
 	public class TransactionTests
 	{
 		public TransactionTests() { TestHost.Configure(); }
