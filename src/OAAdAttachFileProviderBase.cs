@@ -298,7 +298,7 @@ namespace OA.Layout.Data.Bases
 				{
 					// For example, ID 7 gives the key "OAAdAttachFile7"; a null ID would append 0.
 					key = new System.Text.StringBuilder("OAAdAttachFile")
-					.Append((reader.IsDBNull(reader.GetOrdinal("ID")))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append((reader.IsDBNull(reader.GetOrdinal("ID")))?0:(System.Int32)reader["ID"]).ToString();
 					// Tracking may hand back an existing instance for the same key instead of a
 					// new object.
 					c = EntityManager.LocateOrCreate<OA.Layout.Entities.OAAdAttachFile>(
@@ -420,7 +420,7 @@ namespace OA.Layout.Data.Bases
 				{
 					object[] pkItems = new object[1];
 					// A null ApplyID becomes key 0 for the cache lookup.
-					pkItems[0] = entity.ApplyID == null ? (int)0 : (int)entity.ApplyID;
+					pkItems[0] = entity.ApplyID == null ? 0 : (int)entity.ApplyID;
 					// A tracked OAAd is reused to avoid a second query and a duplicate instance.
 					OA.Layout.Entities.OAAd tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAAd>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAAd), pkItems), DataRepository.Provider.EnableEntityTracking);
 					if (tmpEntity != null)
@@ -430,7 +430,7 @@ namespace OA.Layout.Data.Bases
 					else
 					{
 						// The fallback query also maps a null ApplyID to 0.
-						entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
+						entity.ApplyIDSource = DataRepository.OAAdProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? 0 : (int)entity.ApplyID);
 					}
 					
 					#region If Deep Load

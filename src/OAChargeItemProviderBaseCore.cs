@@ -408,12 +408,12 @@ namespace OA.Layout.Data.Bases
 				{
 					object[] pkItems = new object[1];
 					// A null ApplyID is looked up as key 0.
-					pkItems[0] = entity.ApplyID ?? (int)0;
+					pkItems[0] = entity.ApplyID ?? 0;
 					OA.Layout.Entities.OAProjectCharge tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAProjectCharge>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAProjectCharge), pkItems), DataRepository.Provider.EnableEntityTracking);
 					if (tmpEntity != null)
 						entity.ApplyIDSource = tmpEntity;
 					else
-						entity.ApplyIDSource = DataRepository.OAProjectChargeProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+						entity.ApplyIDSource = DataRepository.OAProjectChargeProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				// The recursive deep load sits inside the empty-parent branch, so it runs only for
 				// a parent attached by this call.

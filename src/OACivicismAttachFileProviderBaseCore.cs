@@ -287,7 +287,7 @@ namespace OA.Layout.Data.Bases
 					// null ID gives "OACivicismAttachFile0". Lookups elsewhere depend on this
 					// exact format.
 					key = new System.Text.StringBuilder("OACivicismAttachFile")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"])
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"])
 					.ToString();
 					// Reuses the instance already held under this key, or builds a new one through
 					// the configured creational factory. Registration follows

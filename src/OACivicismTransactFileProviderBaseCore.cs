@@ -290,7 +290,7 @@ namespace OA.Layout.Data.Bases
 					// The same key must be built wherever this entity is looked up, or the cache
 					// misses.
 					key = new System.Text.StringBuilder("OACivicismTransactFile")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"])
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"])
 					.ToString();
 					// Returns the cached instance for this key if one exists, otherwise creates
 					// one through the configured factory. Whether it is registered for later

@@ -182,7 +182,7 @@ namespace OA.Layout.Data.Bases
 					// followed by ApplyID, so ApplyID 42 gives "OACompleteRec42"; a null ApplyID
 					// maps to "OACompleteRec0". Rows read with the factory off keep a null key.
 					key = "OACompleteRec"
-						+ (reader.IsDBNull(reader.GetOrdinal("ApplyID"))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+						+ (reader.IsDBNull(reader.GetOrdinal("ApplyID"))?0:(System.Int32)reader["ApplyID"]).ToString();
 					c = EntityManager.LocateOrCreate<OACompleteRec>(
 					key.ToString(), // EntityTrackingKey
 					"OACompleteRec",	//Creational Type

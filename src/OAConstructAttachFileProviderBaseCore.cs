@@ -428,14 +428,14 @@ namespace OA.Layout.Data.Bases
 					object[] pkItems = new object[1];
 					// A null ApplyID is looked up as key 0, so whether anything is found depends
 					// only on a parent row existing with that key.
-					pkItems[0] = entity.ApplyID ?? (int)0;
+					pkItems[0] = entity.ApplyID ?? 0;
 					// The entity manager's cached instance is tried first, so a parent already in
 					// memory is shared instead of being read again.
 					OA.Layout.Entities.OAConstructLicense tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAConstructLicense>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAConstructLicense), pkItems), DataRepository.Provider.EnableEntityTracking);
 					if (tmpEntity != null)
 						entity.ApplyIDSource = tmpEntity;
 					else
-						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				// The recursive deep load sits inside the empty-parent branch, so it runs only for
 				// a parent attached by this call.

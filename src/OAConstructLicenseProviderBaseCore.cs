@@ -367,7 +367,7 @@ namespace OA.Layout.Data.Bases
 					// "OAConstructLicense42". A DBNull id becomes 0 here, so every such row shares
 					// the key "OAConstructLicense0".
 					key = new System.Text.StringBuilder("OAConstructLicense")
-					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"]).ToString();
 					// The same key yields the same instance from the entity manager, which is what
 					// lets the tracking check below skip rows that are already loaded.
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OAConstructLicense>(

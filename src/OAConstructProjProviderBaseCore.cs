@@ -310,7 +310,7 @@ namespace OA.Layout.Data.Bases
 					// "OAConstructProj" and ID 42 give "OAConstructProj42"; a null ID gives a
 					// suffix of 0.
 					key = new System.Text.StringBuilder("OAConstructProj")
-					.Append((reader.IsDBNull(reader.GetOrdinal("ID")))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append((reader.IsDBNull(reader.GetOrdinal("ID")))?0:(System.Int32)reader["ID"]).ToString();
 					// With tracking on, an entity already tracked under this key may be returned
 					// instead of a new one, so duplicate IDs share one instance.
 					c = EntityManager.LocateOrCreate<OA.Layout.Entities.OAConstructProj>(
@@ -437,7 +437,7 @@ namespace OA.Layout.Data.Bases
 					object[] pkItems = new object[1];
 					// A null ApplyID is looked up as 0, so a project without an application may
 					// pick up whatever record has key 0.
-					pkItems[0] = entity.ApplyID == null ? (int)0 : (int)entity.ApplyID;
+					pkItems[0] = entity.ApplyID == null ? 0 : (int)entity.ApplyID;
 					// The cache is checked first so that a license already in memory is reused
 					// instead of being queried again.
 					OA.Layout.Entities.OAConstructLicense tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAConstructLicense>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAConstructLicense), pkItems), DataRepository.Provider.EnableEntityTracking);
@@ -449,7 +449,7 @@ namespace OA.Layout.Data.Bases
 					{
 						// The database is queried only when no tracked instance exists, using the
 						// same zero fallback for a null ApplyID.
-						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? (int)0 : (int)entity.ApplyID);
+						entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID == null ? 0 : (int)entity.ApplyID);
 					}
 					
 					#region If Deep Load

@@ -391,14 +391,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is treated as 0 for both the tracker key and the provider lookup.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				OA.Layout.Entities.OAConstructLicense tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAConstructLicense>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAConstructLicense), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// A tracked parent instance is preferred over a fresh database read.
 				if (tmpEntity != null)
                     entity.ApplyIDSource = tmpEntity;
                 else
-                    entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+                    entity.ApplyIDSource = DataRepository.OAConstructLicenseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				#region List<OAConstructTransactFile>
 				// Recursing with the shared innerList lets CanDeepLoad stop circular loading.

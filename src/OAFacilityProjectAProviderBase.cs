@@ -395,14 +395,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as 0, both in the entity cache and in the provider
 				// call below.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// Looks in the entity tracker first, so an instance already in memory is reused
 				// and no database call is made.
 				OA.Layout.Entities.OAFacilityProject tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAFacilityProject>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAFacilityProject), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 			
 				// Recursion continues into the parent only for a deep load and only if a parent
 				// was found. The same innerList is passed on, so the depth rules carry through the

@@ -285,7 +285,7 @@ namespace OA.Layout.Data.Bases
 					// A row with ID 12 gives the key "OAFacilityProjectB12"; a null ID gives
 					// suffix 0.
 					tempKey = 
-						"OAFacilityProjectB" + (reader.IsDBNull(reader.GetOrdinal("ID")) ? (int)0 : (System.Int32)reader["ID"]).ToString();
+						"OAFacilityProjectB" + (reader.IsDBNull(reader.GetOrdinal("ID")) ? 0 : (System.Int32)reader["ID"]).ToString();
 						
 					// With tracking on, an existing entity for this key is reused instead of a new
 					// one.
@@ -412,7 +412,7 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is turned into key 0, so the cache lookup and the query below
 				// search for parent 0 instead of skipping the load.
-				pkItems[0] = (entity.ApplyID.HasValue) ? entity.ApplyID.Value : (int)0;
+				pkItems[0] = (entity.ApplyID.HasValue) ? entity.ApplyID.Value : 0;
 				// The cache is checked first so an already tracked parent is reused without a
 				// query.
 				OA.Layout.Entities.OAFacilityProject tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAFacilityProject>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAFacilityProject), pkItems), DataRepository.Provider.EnableEntityTracking);
@@ -424,7 +424,7 @@ namespace OA.Layout.Data.Bases
 				{
 					// Reached only on a cache miss; it uses the same 0 substitute for a null
 					// ApplyID and runs within the caller's transaction.
-					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, (entity.ApplyID.HasValue) ? entity.ApplyID.Value : (int)0);
+					entity.ApplyIDSource = DataRepository.OAFacilityProjectProvider.GetByApplyID(transactionManager, (entity.ApplyID.HasValue) ? entity.ApplyID.Value : 0);
 				}
 				
 				if (deep && entity.ApplyIDSource != null)

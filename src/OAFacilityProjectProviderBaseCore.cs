@@ -195,7 +195,7 @@ namespace OA.Layout.Data.Bases
 	                // The tracking key is the type name followed by the ApplyID, so ApplyID 42
 	                // gives "OAFacilityProject42". A null ApplyID would give "OAFacilityProject0".
 	                key = new System.Text.StringBuilder("OAFacilityProject")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID")) ? (int)0 : (System.Int32)reader["ApplyID"])
+					.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID")) ? 0 : (System.Int32)reader["ApplyID"])
 					.ToString();
 	                // With entity tracking on, LocateOrCreate is given this key, so two reads of
 	                // the same ApplyID can return the same instance rather than two copies.

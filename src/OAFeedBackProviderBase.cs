@@ -228,7 +228,7 @@ public abstract class OAFeedBackProviderBaseCore : EntityProviderBase<OA.Layout.
 				if (DataRepository.Provider.UseEntityFactory)
 				{
 					key = new System.Text.StringBuilder("OAFeedBack")
-					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"])
+					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"])
 					.ToString();
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OAFeedBack>(
 					key.ToString(), // EntityTrackingKey

@@ -270,7 +270,7 @@ namespace OA.Layout.Data.Bases
 					// A null ID becomes 0 in the key, so ID 42 gives "OAGarbageA42" and a null ID
 					// gives "OAGarbageA0".
 					key = "OAGarbageA"
-					+ (reader.IsDBNull(reader.GetOrdinal("ID")) ? (int)0 : (System.Int32)reader["ID"]).ToString();
+					+ (reader.IsDBNull(reader.GetOrdinal("ID")) ? 0 : (System.Int32)reader["ID"]).ToString();
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OAGarbageA>(
 					key.ToString(), // EntityTrackingKey
 					"OAGarbageA",    //Creational Type
@@ -381,14 +381,14 @@ namespace OA.Layout.Data.Bases
 
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The entity cache is checked first, and the data source is queried only on a
 				// miss.
 				OA.Layout.Entities.OAGarbage tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAGarbage>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAGarbage), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, (System.Int32)(entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 			
 				// Recursion into the parent happens only when deep is set, and the same innerList
 				// is shared with it.

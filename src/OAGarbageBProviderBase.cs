@@ -413,14 +413,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as 0, both in the tracker and in the database.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// A tracked instance found in memory is preferred over a new database read.
 				OAGarbage tmpEntity = EntityManager.LocateEntity< OAGarbage>(EntityLocator.ConstructKeyFromPkItems(typeof(OAGarbage), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAGarbageProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 
 				// Recursion continues into the parent only when deep is set and a parent was
 				// found.

@@ -278,7 +278,7 @@ namespace OA.Layout.Data.Bases
 					// ID gives "OAGreenbeltA0". Two rows map to the same cached entity only if
 					// their IDs are equal.
 					key = "OAGreenbeltA"
-					+ (reader.IsDBNull(reader.GetOrdinal("ID")) ? (int)0 : (System.Int32)reader["ID"]).ToString();
+					+ (reader.IsDBNull(reader.GetOrdinal("ID")) ? 0 : (System.Int32)reader["ID"]).ToString();
 					// This may return an entity that is already tracked instead of a new one. That
 					// decides whether the fields below are filled in.
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OAGreenbeltA>(
@@ -400,14 +400,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0, so an attachment with no application
 				// resolves to whatever row has key 0, if there is one.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The entity cache is checked first, and the data source is queried only on a
 				// miss. This keeps one shared parent instance when tracking is on.
 				OA.Layout.Entities.OAGreenbelt tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAGreenbelt>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAGreenbelt), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, (System.Int32)(entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 			
 				// Recursion into the parent happens only when deep is set. The same innerList is
 				// passed down, so the parent's own load checks share it.

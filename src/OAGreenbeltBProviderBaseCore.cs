@@ -414,7 +414,7 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as 0, both in the tracker and in the provider call
 				// below.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				OA.Layout.Entities.OAGreenbelt tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAGreenbelt>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAGreenbelt), pkItems), DataRepository.Provider.EnableEntityTracking);
 				
 				// A tracked parent instance is reused first. The database is read only when the
@@ -422,7 +422,7 @@ namespace OA.Layout.Data.Bases
 				if (tmpEntity != null)
                     entity.ApplyIDSource = tmpEntity;
                 else
-                    entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+                    entity.ApplyIDSource = DataRepository.OAGreenbeltProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				#region List<OAGreenbeltB>
 				// The recursion passes the same innerList, which is how CanDeepLoad can limit

@@ -216,7 +216,7 @@ namespace OA.Layout.Data.Bases
 					// "OAGreenbelt0". When the entity factory is not used, key stays null, and
 					// that null is what gets stored in EntityTrackingKey.
 					key = new System.Text.StringBuilder("OAGreenbelt")
-					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+					.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"]).ToString();
 					
 					// With tracking enabled, this can return an instance that is already in use
 					// elsewhere under the same key, rather than a new object.

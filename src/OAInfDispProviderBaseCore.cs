@@ -192,7 +192,7 @@ namespace OA.Layout.Data.Bases
                     // "OAInfDisp42". A DBNull ApplyID would give "OAInfDisp0". Rows with equal
                     // ApplyID share one key and so resolve to one tracked instance.
                     key = new System.Text.StringBuilder("OAInfDisp")
-							.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID"))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+							.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID"))?0:(System.Int32)reader["ApplyID"]).ToString();
 					// With entity tracking enabled, this can return an instance already held by
 					// EntityManager for the same key rather than a new one.
 					c = EntityManager.LocateOrCreate<OAInfDisp>(

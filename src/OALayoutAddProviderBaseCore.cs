@@ -375,7 +375,7 @@ namespace OA.Layout.Data.Bases
 					// ApplyID 42 gives "OALayoutAdd42". A DBNull ApplyID would give "OALayoutAdd0"
 					// here. Changing this format changes which cached instance LocateOrCreate
 					// hands back for the same row.
-					key = "OALayoutAdd" + ((reader["ApplyID"] == DBNull.Value) ? (int)0 : (System.Int32)reader["ApplyID"]).ToString();
+					key = "OALayoutAdd" + ((reader["ApplyID"] == DBNull.Value) ? 0 : (System.Int32)reader["ApplyID"]).ToString();
 					// LocateOrCreate may return an instance already known under this key rather
 					// than a new one. That is why the state check below decides whether the row's
 					// values are copied in.

@@ -287,7 +287,7 @@ namespace OA.Layout.Data.Bases
 					// For example ID 7 gives the key "OALayoutAttchFiles7". A null ID is turned
 					// into 0 in the key.
 					key = new System.Text.StringBuilder("OALayoutAttchFiles")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 					entity = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OALayoutAttchFiles>(
 					key.ToString(), // EntityTrackingKey
 					"OALayoutAttchFiles",	//Creational Type
@@ -408,12 +408,12 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as parent key 0, both in the tracked-entity cache
 				// and in the database call below.
-				pkItems[0] = entity.ApplyID == null?(int)0:entity.ApplyID;
+				pkItems[0] = entity.ApplyID == null?0:entity.ApplyID;
 				OA.Layout.Entities.OALayoutAdd tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OALayoutAdd>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OALayoutAdd), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID == null?(int)0:entity.ApplyID.Value);
+				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID == null?0:entity.ApplyID.Value);
 				
 				if (deep && entity.ApplyIDSource != null)
 				{

@@ -298,7 +298,7 @@ namespace OA.Layout.Data.Bases
 					// gives "OALayoutCompleteB42". A null ID turns into 0, so every null-ID row
 					// shares one key.
 					key = new System.Text.StringBuilder("OALayoutCompleteB")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 					entity = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OALayoutCompleteB>(
 					key.ToString(), // EntityTrackingKey
 					"OALayoutCompleteB",	//Creational Type

@@ -278,7 +278,7 @@ namespace OA.Layout.Data.Bases
 					// Pooled entities are keyed by type name plus ID, e.g. ID 42 gives
 					// "OALayoutCompleteC42". A NULL ID is keyed as 0, so every such row maps to
 					// one shared key "OALayoutCompleteC0".
-					key = "OALayoutCompleteC" + ((reader.IsDBNull(reader.GetOrdinal("ID"))) ? (int)0 : (System.Int32)reader["ID"]).ToString();
+					key = "OALayoutCompleteC" + ((reader.IsDBNull(reader.GetOrdinal("ID"))) ? 0 : (System.Int32)reader["ID"]).ToString();
 					c = EntityManager.LocateOrCreate<OALayoutCompleteC>(
 					key.ToString(), // EntityTrackingKey
 					"OALayoutCompleteC",  //Procedure Name

@@ -204,7 +204,7 @@ namespace OA.Layout.Data.Bases
 					// The tracking key is the type name followed by ApplyID, so ApplyID 42 gives
 					// "OALayoutComplete42". A null ApplyID is written as 0.
 					key = new System.Text.StringBuilder("OALayoutComplete")
-									.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"]).ToString(); 
+									.Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"]).ToString(); 
 					c = EntityManager.LocateOrCreate<OALayoutComplete>(
 					key.ToString(), // EntityTrackingKey
 					"OALayoutComplete",  //Creational Type

@@ -265,7 +265,7 @@ namespace OA.Layout.Data.Bases
 						// gives "OALayoutLicenceA42"; a null ID gives "OALayoutLicenceA0", which
 						// every null-ID row would share.
 						key = new System.Text.StringBuilder("OALayoutLicenceA")
-						.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+						.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 						c = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OALayoutLicenceA>(
 						key.ToString(), // EntityTrackingKey
 						"OALayoutLicenceA",  //Creational Type

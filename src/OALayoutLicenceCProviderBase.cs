@@ -284,7 +284,7 @@ namespace OA.Layout.Data.Bases
 					// The key is the type name followed by the ID, so ID 7 gives
 					// "OALayoutLicenceC7". A null ID is keyed as 0.
 					key = new System.Text.StringBuilder("OALayoutLicenceC")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 					// This may return a cached entity; the state check below protects its fields
 					// from being overwritten.
 					c = EntityManager.LocateOrCreate<OALayoutLicenceC>(

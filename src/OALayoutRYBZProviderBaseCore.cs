@@ -344,7 +344,7 @@ namespace OA.Layout.Data.Bases
 					// "OALayoutRYBZ7". A null ID gives "OALayoutRYBZ0", which all null-ID rows
 					// share. It is built only under the entity factory; otherwise the key stays
 					// null and null is stored on the entity.
-					entityKey += reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"];
+					entityKey += reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"];
 					#endregion
 					
 					// LocateOrCreate is given the tracking key so that, with tracking on, a row
@@ -481,14 +481,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0 in both the cache and the provider.
-				pkItems[0] = (entity.ApplyID ?? (int)0);
+				pkItems[0] = (entity.ApplyID ?? 0);
 				// In-memory tracked entities are checked first, avoiding a query when the parent
 				// is already loaded.
 				OA.Layout.Entities.OALayoutAdd tmpEntity = OA.Layout.Entities.EntityManager.LocateEntity<OA.Layout.Entities.OALayoutAdd>(OA.Layout.Entities.EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OALayoutAdd), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, (entity.ApplyID ?? (int)0));
+					entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, (entity.ApplyID ?? 0));
 
 				if (deep && entity.ApplyIDSource != null)
 				{

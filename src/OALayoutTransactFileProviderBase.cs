@@ -370,14 +370,14 @@ namespace OA.Layout.Data.Bases
 		{
 			object[] pkItems = new object[1];
 			// A null ApplyID falls back to 0 for both the cache lookup and the query.
-			pkItems[0] = entity.ApplyID ?? (int)0;
+			pkItems[0] = entity.ApplyID ?? 0;
 			// A tracked instance is reused when present, so no query is run and one object is kept
 			// per key.
 			OA.Layout.Entities.OALayoutAdd tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OALayoutAdd>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OALayoutAdd), pkItems), DataRepository.Provider.EnableEntityTracking);
 			if (tmpEntity != null)
 				entity.ApplyIDSource = tmpEntity;
 			else
-				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+				entity.ApplyIDSource = DataRepository.OALayoutAddProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 			
 			
 			// Deep load the related entity

@@ -290,7 +290,7 @@ namespace OA.Layout.Data.Bases
 					// The tracking key is the type name plus the ID, so a row with ID 7 gives
 					// "OALayoutlicenceD7". A null ID gives the suffix 0.
 					tempKey = 
-						"OALayoutlicenceD" + (reader.IsDBNull(reader.GetOrdinal("ID")) ? (int)0 : (System.Int32)reader["ID"]).ToString();
+						"OALayoutlicenceD" + (reader.IsDBNull(reader.GetOrdinal("ID")) ? 0 : (System.Int32)reader["ID"]).ToString();
 						
 					// With tracking on, an entity already held under this key is returned instead
 					// of a new one, so repeated reads of the same row share one object.

@@ -290,7 +290,7 @@ namespace OA.Layout.Data.Bases
 					// The tracking key is the type name followed by the ID, so ID 42 gives
 					// "OANeedData42". A null ID is keyed as 0.
 					key = new System.Text.StringBuilder("OANeedData")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+					.Append(reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 					// This can return an existing cached entity rather than a fresh one, which is
 					// why the state check below decides whether to overwrite its fields.
 					c = EntityManager.LocateOrCreate<OANeedData>(
@@ -436,14 +436,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ItemID is looked up as key 0, so a record with no item id still triggers
 				// a lookup for id 0.
-				pkItems[0] = (entity.ItemID ?? (int)0);
+				pkItems[0] = (entity.ItemID ?? 0);
 				// Checks the entity cache first to reuse an instance that is already loaded and
 				// avoid a database call.
 				OA.Layout.Entities.OAApplyItem tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAApplyItem>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAApplyItem), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ItemIDSource = tmpEntity;
 				else
-					entity.ItemIDSource = DataRepository.OAApplyItemProvider.GetByID(transactionManager, (entity.ItemID ?? (int)0));
+					entity.ItemIDSource = DataRepository.OAApplyItemProvider.GetByID(transactionManager, (entity.ItemID ?? 0));
 				
 				// Recurses only when deep is set and a parent was found; a missing parent stops
 				// the recursion.

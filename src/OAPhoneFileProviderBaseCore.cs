@@ -346,7 +346,7 @@ namespace OA.Layout.Data.Bases
 					// "OAPhoneFile42". A null ID gives "OAPhoneFile0", which every null-ID row
 					// shares. The key is built only when the entity factory is used; otherwise
 					// entityKey stays null and null is what is stored on the entity.
-					entityKey += reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"];
+					entityKey += reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"];
 					#endregion
 					
 					// LocateOrCreate is given the tracking key so that, with tracking on, a row
@@ -479,14 +479,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null PhoneID is looked up as key 0, both in the entity cache and in the
 				// provider.
-				pkItems[0] = (entity.PhoneID ?? (int)0);
+				pkItems[0] = (entity.PhoneID ?? 0);
 				// The tracked-entity cache is tried first, so an OAPhone already in memory is
 				// reused instead of queried again.
 				OA.Layout.Entities.OAPhone tmpEntity = OA.Layout.Entities.EntityManager.LocateEntity<OA.Layout.Entities.OAPhone>(OA.Layout.Entities.EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAPhone), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.PhoneIDSource = tmpEntity;
 				else
-					entity.PhoneIDSource = DataRepository.OAPhoneProvider.GetByPhoneID(transactionManager, (entity.PhoneID ?? (int)0));
+					entity.PhoneIDSource = DataRepository.OAPhoneProvider.GetByPhoneID(transactionManager, (entity.PhoneID ?? 0));
 
 				if (deep && entity.PhoneIDSource != null)
 				{

@@ -220,7 +220,7 @@ namespace OA.Layout.Data.Bases
 				if (DataRepository.Provider.UseEntityFactory)
 				{
 					// create the key based on returned PK fields for this entity
-					entityKey = "OAPresell" + (reader.IsDBNull(reader.GetOrdinal("ApplyID")) ? (int)0 : (System.Int32)reader["ApplyID"]).ToString();
+					entityKey = "OAPresell" + (reader.IsDBNull(reader.GetOrdinal("ApplyID")) ? 0 : (System.Int32)reader["ApplyID"]).ToString();
 					rows_0 = OA.Layout.Entities.EntityManager.LocateOrCreate<OAPresell>(
 					entityKey.ToString(), //entity key
 					"OAPresell", //Schema.GetDbObjectNameForEntity()

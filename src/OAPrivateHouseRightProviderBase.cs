@@ -413,14 +413,14 @@ namespace OA.Layout.Data.Bases
 			object[] pkItems = new object[1];
 			// A null ApplyID is looked up as 0, both in the entity cache and in the provider query
 			// below.
-			pkItems[0] = entity.ApplyID ?? (int)0;
+			pkItems[0] = entity.ApplyID ?? 0;
 			// A tracked instance is reused when present, which saves a query and keeps one object
 			// per key.
 			OA.Layout.Entities.OAPrivateHouse tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAPrivateHouse>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAPrivateHouse), pkItems), DataRepository.Provider.EnableEntityTracking);
 			if (tmpEntity != null)
 				entity.ApplyIDSource = tmpEntity;
 			else
-				entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+				entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 			
 			
 			// Deep load the related entity

@@ -293,7 +293,7 @@ namespace OA.Layout.Data.Bases
 				// "OAPrivateHouseState42". A null ID gives the same key as ID 0.
 				if (DataRepository.Provider.UseEntityFactory)
 				{
-					key = @"OAPrivateHouseState" + (reader.IsDBNull(reader.GetOrdinal(@"ID"))?(int)0:(System.Int32)reader[@"ID"]);
+					key = @"OAPrivateHouseState" + (reader.IsDBNull(reader.GetOrdinal(@"ID"))?0:(System.Int32)reader[@"ID"]);
 					tmp = EntityManager.LocateOrCreate<OAPrivateHouseState>(key.ToString(), @"OAPrivateHouseState", DataRepository.Provider.EntityCreationalFactoryType, DataRepository.Provider.EnableEntityTracking);
 				}
 				else
@@ -466,14 +466,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A missing ApplyID is looked up as 0, both in the entity cache and in the
 				// provider call below.
-				pkItems[0] = entity.ApplyID.HasValue ? entity.ApplyID.Value : (int)0;
+				pkItems[0] = entity.ApplyID.HasValue ? entity.ApplyID.Value : 0;
 				// The tracked cache is tried first, so a house already in memory is reused rather
 				// than queried. The provider call runs within the transaction manager.
 				OA.Layout.Entities.OAPrivateHouse tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAPrivateHouse>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAPrivateHouse), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID.HasValue ? entity.ApplyID.Value : (int)0);
+					entity.ApplyIDSource = DataRepository.OAPrivateHouseProvider.GetByApplyID(transactionManager, entity.ApplyID.HasValue ? entity.ApplyID.Value : 0);
 					
 				// Recursion into the house happens only for a deep load and only when a house was
 				// found.

@@ -386,14 +386,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// Checks the in-memory entity store first, so an already tracked parent is reused
 				// without a database round trip.
 				OA.Layout.Entities.OAProjectRec tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAProjectRec>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAProjectRec), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, (System.Int32?)entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				// Recursion passes on the same innerList, and that list is what CanDeepLoad
 				// consults to limit traversal of the object graph.
 				if (deep && entity.ApplyIDSource != null)
@@ -423,9 +423,6 @@ namespace OA.Layout.Data.Bases
 				return;
 			}
 
-			// Save Root Entity through Provider
-			OAProjectRecTransactFileAProviderBaseCore entityProvider = this as OAProjectRecTransactFileAProviderBaseCore;
-			
 			// Deep Save the <c>OAProjectRec</c> source
 			#region OAProjectRecSource
 			if (((deepSaveType == DeepSaveType.IncludeChildren) && 
@@ -443,7 +440,7 @@ namespace OA.Layout.Data.Bases
 			#endregion 
 		}
 			// The root row is saved after its parent reference is considered.
-			entityProvider.Save(transactionManager, entity);
+			Save(transactionManager, entity);
 		}
 		#endregion
 		#endregion	

@@ -426,14 +426,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID becomes 0 for both the entity-cache key and the provider lookup.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// A tracked parent instance is reused before any query is made, which keeps object
 				// identity for the same key.
 				OA.Layout.Entities.OAProjectRec tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAProjectRec>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAProjectRec), pkItems), DataRepository.Provider.EnableEntityTracking); 
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAProjectRecProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				// The recursive load runs only when deep is true and a parent was found. It passes
 				// on the same filters and innerList.
 				if (deep && entity.ApplyIDSource != null) 

@@ -419,14 +419,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// The key for the cache lookup is built the same way as the provider call below,
 				// using 0 when ApplyID is null, so both paths look up the same value.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The entity cache is tried first to avoid a database round trip and to reuse the
 				// instance already tracked for that key.
 				OA.Layout.Entities.OAQualityReg tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAQualityReg>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAQualityReg), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if(tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAQualityRegProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAQualityRegProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				// Recursion passes the same innerList along, which lets CanDeepLoad in the
 				// parent's provider see which types have already been visited.
 				if (deep && entity.ApplyIDSource != null)

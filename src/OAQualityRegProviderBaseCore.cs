@@ -196,7 +196,7 @@ namespace OA.Layout.Data.Bases
 					// The tracking key is the type name followed by the id, so ApplyID 42 gives
 					// "OAQualityReg42"; a null ApplyID becomes 0 here, giving "OAQualityReg0".
 					key = new System.Text.StringBuilder("OAQualityReg")
-					.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID"))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+					.Append(reader.IsDBNull(reader.GetOrdinal("ApplyID"))?0:(System.Int32)reader["ApplyID"]).ToString();
 
 					// With tracking enabled, reading the same ApplyID twice returns the one shared
 					// instance instead of a second copy.

@@ -207,7 +207,7 @@ namespace OA.Layout.Data.Bases
 					// When the entity factory is off, key stays null and the entity's
 					// EntityTrackingKey is set to null below.
 					key = new System.Text.StringBuilder("OASafeComplete")
-							.Append(((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"]).ToString())
+							.Append(((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"]).ToString())
 							.ToString();
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OASafeComplete>(
 					key.ToString(), // EntityTrackingKey

@@ -353,14 +353,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is used as key 0 for the lookup.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// Checks the entity store before querying, so a parent already in memory is
 				// shared, not loaded again.
 				OA.Layout.Entities.OASafeRecord tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OASafeRecord>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OASafeRecord), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, (System.Int32?)entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				// The same innerList travels down the recursion and limits how far CanDeepLoad
 				// lets it go.
 				if (deep && entity.ApplyIDSource != null)

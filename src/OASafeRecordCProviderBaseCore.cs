@@ -375,14 +375,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The tracked cache is checked first, so an already loaded parent instance is
 				// reused instead of being fetched again.
 				OA.Layout.Entities.OASafeRecord tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OASafeRecord>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OASafeRecord), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OASafeRecordProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				// Recursion into the parent's own relations happens only when deep is true and a
 				// parent was actually found.

@@ -412,14 +412,14 @@ public abstract class OASafeRecordEProviderBaseCore : EntityProviderBase<OA.Layo
 				object[] pkItems = new object[1];
 				// A null UnitID is looked up as 0, so an entity with no unit may resolve to
 				// whatever record is keyed 0.
-				pkItems[0] = entity.UnitID ?? (int)0;
+				pkItems[0] = entity.UnitID ?? 0;
 				// The tracker is checked first so an already loaded OASafeRecordD instance is
 				// shared instead of queried again.
 				OA.Layout.Entities.OASafeRecordD tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OASafeRecordD>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OASafeRecordD), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.UnitIDSource = tmpEntity;
 				else
-					entity.UnitIDSource = DataRepository.OASafeRecordDProvider.GetByUnitID(transactionManager, entity.UnitID ?? (int)0);
+					entity.UnitIDSource = DataRepository.OASafeRecordDProvider.GetByUnitID(transactionManager, entity.UnitID ?? 0);
 				
 				// Recursion continues only when deep is set and a source was found. The shared
 				// innerList limits how often a type is revisited.

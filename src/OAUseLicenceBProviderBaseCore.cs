@@ -415,14 +415,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as 0, in both the tracked-entity key and the
 				// provider call.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// An instance already held by the EntityManager is reused before the database is
 				// queried. This keeps a single object for each parent key.
 				OA.Layout.Entities.OAUseLicence tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAUseLicence>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAUseLicence), pkItems), DataRepository.Provider.EnableEntityTracking); 
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAUseLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				// Recursion into the parent happens only when deep is true and a parent was
 				// actually found. The same childTypes and innerList are passed on unchanged.
 				if (deep && entity.ApplyIDSource != null) 

@@ -424,7 +424,7 @@ namespace OA.Layout.Data.Bases
 						// "OAUseLicence0" here, although the mapping below casts ApplyID without a
 						// null check and would throw on that row.
 						key = new System.Text.StringBuilder("OAUseLicence")
-						.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?(int)0:(System.Int32)reader["ApplyID"]).ToString();
+						.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ApplyID")))?0:(System.Int32)reader["ApplyID"]).ToString();
 						// With the entity factory on, a row whose key is already known may yield
 						// an existing instance instead of a new one, so two reads of the same
 						// ApplyID can return the same object.

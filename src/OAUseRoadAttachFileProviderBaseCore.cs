@@ -271,7 +271,7 @@ namespace OA.Layout.Data.Bases
 						// "OAUseRoadAttachFile42"; a null ID turns into 0 and gives
 						// "OAUseRoadAttachFile0", so every null-ID row maps to the same key.
 						key = "OAUseRoadAttachFile" 
-							+ (reader.IsDBNull(reader.GetOrdinal("ID"))?(int)0:(System.Int32)reader["ID"]).ToString();
+							+ (reader.IsDBNull(reader.GetOrdinal("ID"))?0:(System.Int32)reader["ID"]).ToString();
 						c = EntityManager.LocateOrCreate<OAUseRoadAttachFile>(
 						key.ToString(), // EntityTrackingKey
 						"OAUseRoadAttachFile",	//Creational Type

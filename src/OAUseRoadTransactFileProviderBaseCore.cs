@@ -268,7 +268,7 @@ namespace OA.Layout.Data.Bases
 					// Key is type name plus ID, so ID 7 gives "OAUseRoadTransactFile7"; a NULL ID
 					// becomes 0.
 					key = new System.Text.StringBuilder("OAUseRoadTransactFile")
-					.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ID")))?(int)0:(System.Int32)reader["ID"])
+					.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ID")))?0:(System.Int32)reader["ID"])
 					.ToString();
 					// With tracking on, an already tracked row returns the cached instance rather
 					// than a new one.

@@ -408,14 +408,14 @@ namespace OA.Layout.Data.Bases
 				object[] pkItems = new object[1];
 				// A null ApplyID is replaced by 0 for both the cache lookup and the provider call,
 				// so an entity without an application is looked up under key 0.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The tracked-entity cache is tried first, and the provider is only queried when
 				// no cached OAWaterLicence is found for that key.
 				OA.Layout.Entities.OAWaterLicence tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAWaterLicence>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAWaterLicence), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				// Recursion continues into the parent only for a deep load and only when a parent
 				// was actually found; innerList is passed on unchanged.

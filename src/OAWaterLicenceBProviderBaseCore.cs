@@ -412,14 +412,14 @@ namespace OA.Layout.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				// A null ApplyID is looked up as key 0.
-				pkItems[0] = entity.ApplyID ?? (int)0;
+				pkItems[0] = entity.ApplyID ?? 0;
 				// The entity cache is checked first, so an already tracked parent is reused and
 				// the database query below is skipped.
 				OA.Layout.Entities.OAWaterLicence tmpEntity = EntityManager.LocateEntity<OA.Layout.Entities.OAWaterLicence>(EntityLocator.ConstructKeyFromPkItems(typeof(OA.Layout.Entities.OAWaterLicence), pkItems), DataRepository.Provider.EnableEntityTracking);
 				if (tmpEntity != null)
 					entity.ApplyIDSource = tmpEntity;
 				else
-					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? (int)0);
+					entity.ApplyIDSource = DataRepository.OAWaterLicenceProvider.GetByApplyID(transactionManager, entity.ApplyID ?? 0);
 				
 				// The parent's own relations are loaded only when deep is true and a parent was
 				// found. The same include/exclude settings and innerList are passed down.

@@ -267,7 +267,7 @@ namespace OA.Layout.Data.Bases
 					// The tracking key is "OAWaterLicence" followed by the ApplyID, so ApplyID 42
 					// gives "OAWaterLicence42". A null ApplyID falls back to 0, which makes every
 					// such row share the key "OAWaterLicence0".
-					key = @"OAWaterLicence" + ((reader.IsDBNull(reader.GetOrdinal("ApplyID"))) ? (int)0 : (System.Int32)reader["ApplyID"]).ToString();
+					key = @"OAWaterLicence" + ((reader.IsDBNull(reader.GetOrdinal("ApplyID"))) ? 0 : (System.Int32)reader["ApplyID"]).ToString();
 					c = OA.Layout.Entities.EntityManager.LocateOrCreate<OA.Layout.Entities.OAWaterLicence>(
 					key,
 					"OAWaterLicence",

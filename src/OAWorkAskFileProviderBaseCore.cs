@@ -378,7 +378,7 @@ namespace OA.Layout.Data.Bases
 				
 				// A null AskID is looked up as 0, so an unlinked file is searched for under parent
 				// key 0.
-				pkItems[0] = entity.AskID ?? (int)0;
+				pkItems[0] = entity.AskID ?? 0;
 				
 				// The entity cache is checked first, so an instance already loaded is reused and
 				// no extra query is made.
@@ -391,7 +391,7 @@ namespace OA.Layout.Data.Bases
 				{
 					// The fallback query runs within transactionManager. It may return null if no
 					// parent matches.
-					entity.AskIDSource = DataRepository.OAWorkAskProvider.GetByWorkAskID(transactionManager, entity.AskID ?? (int)0);
+					entity.AskIDSource = DataRepository.OAWorkAskProvider.GetByWorkAskID(transactionManager, entity.AskID ?? 0);
 				}
 		
 				// The null check covers a parent that could not be found. innerList stops the

@@ -172,7 +172,7 @@ namespace OA.Layout.Data.Bases
 				if (DataRepository.Provider.UseEntityFactory)
 				{
 					hashKey = "OAWorkPlan"
-						 + ((reader.IsDBNull(reader.GetOrdinal("WorkPlanID")))?(int)0:(System.Int32)reader["WorkPlanID"]);
+						 + ((reader.IsDBNull(reader.GetOrdinal("WorkPlanID")))?0:(System.Int32)reader["WorkPlanID"]);
 					// With tracking on, LocateOrCreate may hand back an instance that is already
 					// tracked under the same key, so one row read twice can appear twice in rows
 					// as the same object.

@@ -275,7 +275,7 @@ namespace OA.Layout.Data.Bases
 					// "OAWorkReportFile42"; a null ID maps to 0, so all such rows would share one
 					// key.
 					key = new System.Text.StringBuilder("OAWorkReportFile")
-					.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ID")))?(int)0:(System.Int32)reader["ID"])
+					.Append("").Append((reader.IsDBNull(reader.GetOrdinal("ID")))?0:(System.Int32)reader["ID"])
 					.ToString();
 					// With tracking on, a row already in the cache yields the cached instance, and
 					// the same instance is added again if a row repeats.
