@@ -1,7 +1,5 @@
-using System;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-
+using System.Data.Common;
 using OA.Layout.Entities;
 using OA.Layout.Data;
 using OA.Layout.Data.Bases;
@@ -9,58 +7,21 @@ using OA.Layout.Data.Bases;
 namespace OA.Layout.Data.Bases
 {
 	///<summary>
-	///Builds SQL filter expressions over the <see cref="OAReportCardColumn"/> columns.
+	/// This class is the base class for any <see cref="OAReportCardProviderBase"/> implementation.
+	/// It exposes methods for working with the 'Entity' - as specified in the <see cref="OA.Layout.Entities.OAReportCard"/> object.
+	///	It uses the SQLClient implementation of the DataProviders to exercise the operations.
 	///</summary>
-	[CLSCompliant(true)]
-	public class OAReportCardFilterBuilder : SqlFilterBuilder<OAReportCardColumn>
+	public abstract class OAReportCardProviderBase : OAReportCardProviderBaseCore
 	{
 		/// <summary>
-		/// Initializes a new instance of the OAReportCardFilterBuilder class.
+		/// 	Initializes a new instance of the <see cref="OAReportCardProviderBase"/> class.
 		/// </summary>
-		public OAReportCardFilterBuilder() : base() { }
+		protected OAReportCardProviderBase() : base()
+		{
+		}
 
-		/// <summary>
-		/// Initializes a new instance of the OAReportCardFilterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		public OAReportCardFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		#region Custom Methods
 
-		/// <summary>
-		/// Initializes a new instance of the OAReportCardFilterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		/// <param name="useAnd">Specifies whether to combine statements using AND or OR.</param>
-		public OAReportCardFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
 	}
-	
-	
-	#region ParameterizedSqlFilterBuilder
-
-	///<summary>
-	///Builds parameterized SQL filter expressions over the <see cref="OAReportCardColumn"/> columns.
-	///</summary>
-	[CLSCompliant(true)]
-	public class OAReportCardParameterBuilder : ParameterizedSqlFilterBuilder<OAReportCardColumn>
-	{
-		/// <summary>
-		/// Initializes a new instance of the OAReportCardParameterBuilder class.
-		/// </summary>
-		public OAReportCardParameterBuilder() : base() { }
-
-		/// <summary>
-		/// Initializes a new instance of the OAReportCardParameterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		public OAReportCardParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
-
-		/// <summary>
-		/// Initializes a new instance of the OAReportCardParameterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		/// <param name="useAnd">Specifies whether to combine statements using AND or OR.</param>
-		public OAReportCardParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
-	}
-	
-	#endregion
-
-} // end namespace
+}

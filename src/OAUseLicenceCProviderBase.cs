@@ -1,7 +1,5 @@
-using System;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-
+using System.Data.Common;
 using OA.Layout.Entities;
 using OA.Layout.Data;
 using OA.Layout.Data.Bases;
@@ -9,58 +7,21 @@ using OA.Layout.Data.Bases;
 namespace OA.Layout.Data.Bases
 {
 	///<summary>
-	///Builds SQL filter expressions over the <see cref="OAUseLicenceCColumn"/> columns.
+	/// This class is the base class for any <see cref="OAUseLicenceCProviderBase"/> implementation.
+	/// It exposes methods for working with the 'Entity' - as specified in the <see cref="OA.Layout.Entities.OAUseLicenceC"/> object.
+	///	It uses the SQLClient implementation of the DataProviders to exercise the operations.
 	///</summary>
-	[CLSCompliant(true)]
-	public class OAUseLicenceCFilterBuilder : SqlFilterBuilder<OAUseLicenceCColumn>
+	public abstract class OAUseLicenceCProviderBase : OAUseLicenceCProviderBaseCore
 	{
 		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCFilterBuilder class.
+		/// 	Initializes a new instance of the <see cref="OAUseLicenceCProviderBase"/> class.
 		/// </summary>
-		public OAUseLicenceCFilterBuilder() : base() { }
+		protected OAUseLicenceCProviderBase() : base()
+		{
+		}
 
-		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCFilterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		public OAUseLicenceCFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		#region Custom Methods
 
-		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCFilterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		/// <param name="useAnd">Specifies whether to combine statements using AND or OR.</param>
-		public OAUseLicenceCFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+		#endregion
 	}
-	
-	
-	#region ParameterizedSqlFilterBuilder
-
-	///<summary>
-	///Builds parameterized SQL filter expressions over the <see cref="OAUseLicenceCColumn"/> columns.
-	///</summary>
-	[CLSCompliant(true)]
-	public class OAUseLicenceCParameterBuilder : ParameterizedSqlFilterBuilder<OAUseLicenceCColumn>
-	{
-		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCParameterBuilder class.
-		/// </summary>
-		public OAUseLicenceCParameterBuilder() : base() { }
-
-		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCParameterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		public OAUseLicenceCParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
-
-		/// <summary>
-		/// Initializes a new instance of the OAUseLicenceCParameterBuilder class.
-		/// </summary>
-		/// <param name="ignoreCase">Specifies whether to create case-insensitive statements.</param>
-		/// <param name="useAnd">Specifies whether to combine statements using AND or OR.</param>
-		public OAUseLicenceCParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
-	}
-	
-	#endregion
-
-} // end namespace
+}
