@@ -14,7 +14,7 @@ namespace OA.Layout.Data.Bases
 	///</summary>
 	///	<remarks>
 	///	</remarks>
-	public abstract class OAFacilityProjectBProviderBase : OAFacilityProjectBProviderBaseCore
+	public abstract partial class OAFacilityProjectBProviderBase : OAFacilityProjectBProviderBaseCore
 	{
 	} // end class
 	

@@ -11,7 +11,7 @@ namespace OA.Layout.Data.Bases
 	/// This class is the base class for any <see cref="OAFacilityProjectBProviderBase"/> implementation.
 	/// It exposes predefined extended methods that are commonly used for a data access class.
 	///</summary>
-	public abstract class OAFacilityProjectBProviderBase : OAFacilityProjectBProviderBaseCore
+	public abstract partial class OAFacilityProjectBProviderBase : OAFacilityProjectBProviderBaseCore
 	{	
 	} // end class
 	

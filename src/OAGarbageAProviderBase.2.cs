@@ -14,7 +14,7 @@ namespace OA.Layout.Data.Bases
 	/// This class is the base class for any <see cref="OAGarbageAProviderBaseCore"/> implementation.
 	/// It exposes methods that can be overridden and customized by adding methods to <see cref="OAGarbageAProvider"/>.
 	///</summary>
-	public abstract class OAGarbageAProviderBase : OAGarbageAProviderBaseCore
+	public abstract partial class OAGarbageAProviderBase : OAGarbageAProviderBaseCore
 	{
 		#region Custom Methods
 		

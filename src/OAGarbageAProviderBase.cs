@@ -448,7 +448,7 @@ namespace OA.Layout.Data.Bases
 	/// This class is the base class for any <see cref="OAGarbageAProviderBase"/> implementation.
 	/// It exposes methods to retrieve items using any unique indexes available in the related table.
 	/// </summary>
-	public abstract class OAGarbageAProviderBase : OAGarbageAProviderBaseCore
+	public abstract partial class OAGarbageAProviderBase : OAGarbageAProviderBaseCore
 	{
 	} // end class
 }

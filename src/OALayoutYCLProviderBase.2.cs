@@ -15,7 +15,7 @@ namespace OA.Layout.Data.Bases
 	///	that work with strongly typed entities as parameters and not with <see cref="SqlParameter"/> objects.
 	///	Override this class to extend the behavior of a <see cref="ProviderBase"/>.
 	///</summary>
-	public abstract class OALayoutYCLProviderBase : OALayoutYCLProviderBaseCore
+	public abstract partial class OALayoutYCLProviderBase : OALayoutYCLProviderBaseCore
 	{
 	} // end class
 } // end namespace

@@ -10,7 +10,7 @@ namespace OA.Layout.Data.Bases
 	/// This class is the base class for any <see cref="OALayoutYCLProviderBase"/> implementation.
 	/// It exposes methods to deep load the entities.
 	///</summary>		
-	public abstract class OALayoutYCLProviderBase : OALayoutYCLProviderBaseCore
+	public abstract partial class OALayoutYCLProviderBase : OALayoutYCLProviderBaseCore
 	{
 		/// <summary>
 		/// Adds nothing; all behaviour comes from OALayoutYCLProviderBaseCore.

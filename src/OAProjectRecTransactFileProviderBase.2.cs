@@ -11,7 +11,7 @@ namespace OA.Layout.Data.Bases
 	/// It exposes methods for working with the 'Entity' - as specified in the <see cref="OA.Layout.Entities.OAProjectRecTransactFile"/> object.
 	///	It uses the SQLClient implementation of the DataProviders to exercise the operations.
 	///</summary>
-	public abstract class OAProjectRecTransactFileProviderBase : OAProjectRecTransactFileProviderBaseCore
+	public abstract partial class OAProjectRecTransactFileProviderBase : OAProjectRecTransactFileProviderBaseCore
 	{
 		/// <summary>
 		/// 	Initializes a new instance of the <see cref="OAProjectRecTransactFileProviderBase"/> class.

@@ -16,7 +16,7 @@ namespace OA.Layout.Data.Bases
 	/// This class provides you with additional methods that are not exposed by the plain <see cref="OA.Layout.Data.OAProjectRecTransactFileProviderBase"/> class, 
 	/// which can then be customized in the <see cref="OA.Layout.Data.Bases.OAProjectRecTransactFileProviderBase"/> class. 
 	///</remarks>
-	public abstract class OAProjectRecTransactFileProviderBase : OAProjectRecTransactFileProviderBaseCore
+	public abstract partial class OAProjectRecTransactFileProviderBase : OAProjectRecTransactFileProviderBaseCore
 	{	
 	} // end class
 } // end namespace
